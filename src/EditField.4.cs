@@ -1,0 +1,684 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace CharacterManager
+{
+    public partial class EditField: Form
+    {
+        private static string filePath;
+
+        /// <summary>
+        /// Shows the spell editor and records that this character has spells, so characterViewer
+        /// will show the spells menu. The spells folder is recreated empty each time, which removes
+        /// any earlier spell files for this character.
+        /// </summary>
+        private void spellsYesButton_Click(object sender, EventArgs e)
+        {
+            spellsPanel.Visible = true;
+            spellsQ = true;
+            if (!Directory.Exists("C:\\ProgramData\\CharacterManager\\" + characterNameTB.Text + "\\spells"))
+                Directory.CreateDirectory(filePath + "\\spells");
+            else
+            {
+                // The recursive delete also removes every file inside the folder. Without it,
+                // files from an earlier save would remain.
+                Directory.Delete("C:\\ProgramData\\CharacterManager\\" + characterNameTB.Text + "\\spells", true);
+                Directory.CreateDirectory(filePath + "\\spells");
+            }
+        }
+
+        /// <summary>
+        /// Declining spells skips the spell editor and goes straight to the read-only view, with
+        /// the spells menu hidden.
+        /// </summary>
+        private void spellsNoButton_Click(object sender, EventArgs e)
+        {
+            spellsQ = false;
+            characterViewer();
+        }
+
+        /// <summary>
+        /// The add buttons only set index, the spell level 0 to 9, where 0 means cantrips.
+        /// spellAddButton_Click then uses index to choose the target list.
+        /// </summary>
+        private void cantripsListAddButton_Click(object sender, EventArgs e)
+        {
+            index = 0;
+            addSpellPanel.Visible = true;
+        }
+
+        private void frstSpellAddButton_Click(object sender, EventArgs e)
+        {
+            index = 1;
+            addSpellPanel.Visible = true;
+        }
+
+        private void scndSpellAddButton_Click(object sender, EventArgs e)
+        {
+            index = 2;
+            addSpellPanel.Visible = true;
+        }
+
+        private void thrdSpellButton_Click(object sender, EventArgs e)
+        {
+            index = 3;
+            addSpellPanel.Visible = true;
+        }
+
+        private void frthSpellButton_Click(object sender, EventArgs e)
+        {
+            index = 4;
+            addSpellPanel.Visible = true;
+        }
+
+        private void ffthSpellButton_Click(object sender, EventArgs e)
+        {
+            index = 5;
+            addSpellPanel.Visible = true;
+        }
+
+        private void sxthSpellButton_Click(object sender, EventArgs e)
+        {
+            index = 6;
+            addSpellPanel.Visible = true;
+        }
+
+        private void svnSpellButton_Click(object sender, EventArgs e)
+        {
+            index = 7;
+            addSpellPanel.Visible = true;
+        }
+
+        private void eghtSpellButton_Click(object sender, EventArgs e)
+        {
+            index = 8;
+            addSpellPanel.Visible = true;
+        }
+
+        private void ninSpellButton_Click(object sender, EventArgs e)
+        {
+            index = 9;
+            addSpellPanel.Visible = true;
+        }
+
+        /// <summary>
+        /// Adds the spell typed in the add panel to the level chosen by the last add button. The
+        /// name list, the description list and the counter for that level move together. Position i
+        /// in the name list therefore matches position i in the description list, and the save loop
+        /// depends on that match. An empty name adds nothing. Either way the inputs are cleared and
+        /// the panel is hidden.
+        /// </summary>
+        private void spellAddButton_Click(object sender, EventArgs e)
+        {
+            if (spellNameTB.Text != "") {
+                if (index == 0)
+                {
+                    if (spellNameTB.Text != "")
+                    {
+                        // The counter goes up only alongside the two Add calls, so it stays equal
+                        // to the item count of both lists.
+                        cantCount++;
+                        cantripsList.Items.Add(spellNameTB.Text);
+                        cantripsDesc.Items.Add(spellDescTB.Text);
+                    }
+                }
+                if (index == 1)
+                {
+                    if (spellNameTB.Text != "")
+                    {
+                        frstCount++;
+                        frstSpellList.Items.Add(spellNameTB.Text);
+                        frstDesc.Items.Add(spellDescTB.Text);
+                    }
+                }
+                if (index == 2)
+                {
+                    if (spellNameTB.Text != "")
+                    {
+                        scndCount++;
+                        scndSpellList.Items.Add(spellNameTB.Text);
+                        scndDesc.Items.Add(spellDescTB.Text);
+                    }
+                }
+                if (index == 3)
+                {
+                    if (spellNameTB.Text != "")
+                    {
+                        thrdCount++;
+                        thrdSpellList.Items.Add(spellNameTB.Text);
+                        thrdDesc.Items.Add(spellDescTB.Text);
+                    }
+                }
+                if (index == 4)
+                {
+                    if (spellNameTB.Text != "")
+                    {
+                        frthCount++;
+                        frthSpellList.Items.Add(spellNameTB.Text);
+                        frthDesc.Items.Add(spellDescTB.Text);
+                    }
+                }
+                if (index == 5)
+                {
+                    if (spellNameTB.Text != "")
+                    {
+                        ffthCount++;
+                        ffthSpellList.Items.Add(spellNameTB.Text);
+                        ffthDesc.Items.Add(spellDescTB.Text);
+                    }
+                }
+                if (index == 6)
+                {
+                    if (spellNameTB.Text != "")
+                    {
+                        sxthCount++;
+                        sxthSpellList.Items.Add(spellNameTB.Text);
+                        sxthDesc.Items.Add(spellDescTB.Text);
+                    }
+                }
+                if (index == 7)
+                {
+                    if (spellNameTB.Text != "")
+                    {
+                        svnCount++;
+                        svnSpellList.Items.Add(spellNameTB.Text);
+                        svnDesc.Items.Add(spellDescTB.Text);
+                    }
+                }
+                if (index == 8)
+                {
+                    if (spellNameTB.Text != "")
+                    {
+                        eghtCount++;
+                        eghtSpellList.Items.Add(spellNameTB.Text);
+                        eghtDesc.Items.Add(spellDescTB.Text);
+                    }
+                }
+                if (index == 9)
+                {
+                    if (spellNameTB.Text != "")
+                    {
+                        ninCount++;
+                        ninSpellList.Items.Add(spellNameTB.Text);
+                        ninDesc.Items.Add(spellDescTB.Text);
+                    }
+                }
+            }
+            spellNameTB.Text = "";
+            spellDescTB.Text = "";
+            addSpellPanel.Visible = false;
+        }
+
+        private void spellAddPanelClose_Click(object sender, EventArgs e)
+        {
+            spellNameTB.Text = "";
+            spellDescTB.Text = "";
+            addSpellPanel.Visible = false;
+        }
+
+        /// <summary>
+        /// Mirrors the dropdown choice into the text box. The text box is what gets saved as the
+        /// spellcasting ability line.
+        /// </summary>
+        private void spellAbilityDD_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            spellAbilityDDTB.Text = spellAbilityDD.Text;
+        }
+
+        /// <summary>
+        /// Clicking the text box opens the dropdown, so the text box acts as the dropdown's visible
+        /// face.
+        /// </summary>
+        private void spellAbilityDDTB_Click(object sender, EventArgs e)
+        {
+            spellAbilityDD.DroppedDown = true;
+        }
+
+        /// <summary>
+        /// Writes one text file per spell level under filePath\spells, from cantrips through ninth
+        /// level. An existing file is deleted and recreated, so each save replaces its earlier
+        /// content. Each level's counter caps how many list items are read, so it must match the
+        /// number of items added to that level's lists.
+        /// </summary>
+        private void doneButton_Click(object sender, EventArgs e)
+        {
+            // When the cantrips file does not exist yet, it gets only the cantrip names, followed
+            // by three lines: spellcasting ability, spell save DC and spell attack bonus, in that
+            // order.
+            if (!File.Exists(filePath + "\\spells\\cantrips.txt"))
+            {
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\cantrips.txt"))
+                {
+                    for (int i = 0; i < cantCount; i++)
+                    {
+                        sw.WriteLine(cantripsList.Items[i].ToString());
+                    }
+                    sw.WriteLine(spellAbilityDDTB.Text);
+                    sw.WriteLine(spellDCTB.Text);
+                    sw.WriteLine(spellBonusTB.Text);
+                    sw.Close();
+                }
+            }
+            else
+            {
+                // When the cantrips file already exists, it gets name and description lines in
+                // pairs, with no stat lines after them.
+                File.Delete(filePath + "\\spells\\cantrips.txt");
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\cantrips.txt"))
+                {
+                    for (int i = 0; i < cantCount; i++)
+                    {
+                        sw.WriteLine(cantripsList.Items[i].ToString());
+                        sw.WriteLine(cantripsDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+
+            if (!File.Exists(filePath + "\\spells\\firstLevel.txt"))
+            {
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\firstLevel.txt"))
+                {
+                    // Each spell takes two lines, the name and then the description. Every level
+                    // file is read back as pairs of lines for this reason.
+                    for (int i = 0; i < frstCount; i++)
+                    {
+                        sw.WriteLine(frstSpellList.Items[i].ToString());
+                        sw.WriteLine(frstDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+            else
+            {
+                File.Delete(filePath + "\\spells\\firstLevel.txt");
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\firstLevel.txt"))
+                {
+                    for (int i = 0; i < frstCount; i++)
+                    {
+                        sw.WriteLine(frstSpellList.Items[i].ToString());
+                        sw.WriteLine(frstDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+
+            if (!File.Exists(filePath + "\\spells\\secondLevel.txt"))
+            {
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\secondLevel.txt"))
+                {
+                    for (int i = 0; i < scndCount; i++)
+                    {
+                        sw.WriteLine(scndSpellList.Items[i].ToString());
+                        sw.WriteLine(scndDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+            else
+            {
+                File.Delete(filePath + "\\spells\\secondLevel.txt");
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\secondLevel.txt"))
+                {
+                    for (int i = 0; i < scndCount; i++)
+                    {
+                        sw.WriteLine(scndSpellList.Items[i].ToString());
+                        sw.WriteLine(scndDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+
+            if (!File.Exists(filePath + "\\spells\\thirdLevel.txt"))
+            {
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\thirdLevel.txt"))
+                {
+                    for (int i = 0; i < thrdCount; i++)
+                    {
+                        sw.WriteLine(thrdSpellList.Items[i].ToString());
+                        sw.WriteLine(thrdDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+            else
+            {
+                File.Delete(filePath + "\\spells\\thirdLevel.txt");
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\thirdLevel.txt"))
+                {
+                    for (int i = 0; i < thrdCount; i++)
+                    {
+                        sw.WriteLine(thrdSpellList.Items[i].ToString());
+                        sw.WriteLine(thrdDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+
+            if (!File.Exists(filePath + "\\spells\\fourthLevel.txt"))
+            {
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\fourthLevel.txt"))
+                {
+                    for (int i = 0; i < frthCount; i++)
+                    {
+                        sw.WriteLine(frthSpellList.Items[i].ToString());
+                        sw.WriteLine(frthDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+            else
+            {
+                File.Delete(filePath + "\\spells\\fourthLevel.txt");
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\fourthLevel.txt"))
+                {
+                    for (int i = 0; i < frthCount; i++)
+                    {
+                        sw.WriteLine(frthSpellList.Items[i].ToString());
+                        sw.WriteLine(frthDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+
+            if (!File.Exists(filePath + "\\spells\\fifthLevel.txt"))
+            {
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\fifthLevel.txt"))
+                {
+                    for (int i = 0; i < ffthCount; i++)
+                    {
+                        sw.WriteLine(ffthSpellList.Items[i].ToString());
+                        sw.WriteLine(ffthDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+            else
+            {
+                File.Delete(filePath + "\\spells\\fifthLevel.txt");
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\fifthLevel.txt"))
+                {
+                    for (int i = 0; i < ffthCount; i++)
+                    {
+                        sw.WriteLine(ffthSpellList.Items[i].ToString());
+                        sw.WriteLine(ffthDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+
+            if (!File.Exists(filePath + "\\spells\\sixthLevel.txt"))
+            {
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\sixthLevel.txt"))
+                {
+                    for (int i = 0; i < sxthCount; i++)
+                    {
+                        sw.WriteLine(sxthSpellList.Items[i].ToString());
+                        sw.WriteLine(sxthDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+            else
+            {
+                File.Delete(filePath + "\\spells\\sixthLevel.txt");
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\sixthLevel.txt"))
+                {
+                    for (int i = 0; i < sxthCount; i++)
+                    {
+                        sw.WriteLine(sxthSpellList.Items[i].ToString());
+                        sw.WriteLine(sxthDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+
+            if (!File.Exists(filePath + "\\spells\\seventhLevel.txt"))
+            {
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\seventhLevel.txt"))
+                {
+                    for (int i = 0; i < svnCount; i++)
+                    {
+                        sw.WriteLine(svnSpellList.Items[i].ToString());
+                        sw.WriteLine(svnDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+            else
+            {
+                File.Delete(filePath + "\\spells\\seventhLevel.txt");
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\seventhLevel.txt"))
+                {
+                    for (int i = 0; i < svnCount; i++)
+                    {
+                        sw.WriteLine(svnSpellList.Items[i].ToString());
+                        sw.WriteLine(svnDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+
+            if (!File.Exists(filePath + "\\spells\\eighthLevel.txt"))
+            {
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\eighthLevel.txt"))
+                {
+                    for (int i = 0; i < eghtCount; i++)
+                    {
+                        sw.WriteLine(eghtSpellList.Items[i].ToString());
+                        sw.WriteLine(eghtDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+            else
+            {
+                File.Delete(filePath + "\\spells\\eighthLevel.txt");
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\eighthLevel.txt"))
+                {
+                    for (int i = 0; i < eghtCount; i++)
+                    {
+                        sw.WriteLine(eghtSpellList.Items[i].ToString());
+                        sw.WriteLine(eghtDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+
+            if (!File.Exists(filePath + "\\spells\\ninthLevel.txt"))
+            {
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\ninthLevel.txt"))
+                {
+                    for (int i = 0; i < ninCount; i++)
+                    {
+                        sw.WriteLine(ninSpellList.Items[i].ToString());
+                        sw.WriteLine(ninDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+            else
+            {
+                File.Delete(filePath + "\\spells\\ninthLevel.txt");
+                using (StreamWriter sw = File.CreateText(filePath + "\\spells\\ninthLevel.txt"))
+                {
+                    for (int i = 0; i < ninCount; i++)
+                    {
+                        sw.WriteLine(ninSpellList.Items[i].ToString());
+                        sw.WriteLine(ninDesc.Items[i].ToString());
+                    }
+                    sw.Close();
+                }
+            }
+
+            // Both spell panels are hidden before the viewer appears, so they do not cover the
+            // character view.
+            spellsPanel.Visible = false;
+            spellsQuestionPanel.Visible = false;
+            characterViewer();
+        }
+
+        /// <summary>
+        /// Switches the creation form into a read-only character view. The menu buttons are shown,
+        /// text inputs are disabled, and dropdowns and proficiency checkboxes are hidden. Only
+        /// spellsQ decides whether the spells menu appears.
+        /// </summary>
+        private void characterViewer()
+        {
+            characterButtonImage.Visible = true;
+            characterMenuActive.Visible = true;
+            characterButton.Visible = true;
+            equiptmentButtonImage.Visible = true;
+            equiptmentButton.Visible = true;
+            if (spellsQ)
+            {
+                spellsButtonImage.Visible = true;
+                spellsButton.Visible = true;
+            }
+            aboutButtonImage.Visible = true;
+            aboutButton.Visible = true;
+            createPanel.Visible = true;
+            characterNameTB.Enabled = false;
+            raceDD.Visible = false;
+            alignmentTB.Enabled = false;
+            classDD.Visible = false;
+            raceDDTB.Enabled = false;
+            classDDTB.Enabled = false;
+            levelDDTB.Enabled = false;
+            otherRaceTB.Enabled = false;
+            variantDD.Visible = false;
+            variantDDTB.Enabled = false;
+            levelDD.Visible = false;
+            otherClassTB.Enabled = false;
+            healthTB.Enabled = false;
+            armorTB.Enabled = false;
+            speedTB.Enabled = false;
+            dexTB.Enabled = false;
+            strTB.Enabled = false;
+            conTB.Enabled = false;
+            intTB.Enabled = false;
+            wisTB.Enabled = false;
+            chaTB.Enabled = false;
+            acrobaticsCB.Visible = false;
+            AHCB.Visible = false;
+            arcanaCB.Visible = false;
+            athleticsCB.Visible = false;
+            deceptionCB.Visible = false;
+            historyCB.Visible = false;
+            insightCB.Visible = false;
+            intimidationCB.Visible = false;
+            investigationCB.Visible = false;
+            medicineCB.Visible = false;
+            natureCB.Visible = false;
+            perceptionCB.Visible = false;
+            performanceCB.Visible = false;
+            persuasionCB.Visible = false;
+            religionCB.Visible = false;
+            sleightOfHandCB.Visible = false;
+            stealthCB.Visible = false;
+            survivalCB.Visible = false;
+            dexSaveCB.Visible = false;
+            strSaveCB.Visible = false;
+            conSaveCB.Visible = false;
+            intSaveCB.Visible = false;
+            wisSaveCB.Visible = false;
+            chaSaveCB.Visible = false;
+            errorMessage.Visible = false;
+            nextButton.Visible = false;
+            characterEditButton.Visible = true;
+            // The health label and box move to fixed coordinates so the health change button can
+            // sit beside them in the view layout.
+            HealthLabel.Location = new Point(107, 188);
+            healthTB.Location = new Point(193, 186);
+            healthChangeButton.Visible = true;
+        }
+
+        /// <summary>
+        /// Opens the hit-point adjuster with a working copy of the current value. The copy is
+        /// parsed from healthTB, so empty or non-numeric text throws FormatException here.
+        /// </summary>
+        private void healthChangeButton_Click(object sender, EventArgs e)
+        {
+            healthChangePanel.Visible = true;
+            currentHealthLabel.Text = healthTB.Text;
+            health = int.Parse(healthTB.Text);
+        }
+
+        /// <summary>
+        /// Changes only the working copy. The value has no lower bound, so it can go below zero.
+        /// healthTB keeps its old value until Done is pressed.
+        /// </summary>
+        private void healthSubtractButton_Click(object sender, EventArgs e)
+        {
+            health--;
+            currentHealthLabel.Text = health.ToString();
+        }
+
+        private void healthAddButton_Click(object sender, EventArgs e)
+        {
+            health++;
+            currentHealthLabel.Text = health.ToString();
+        }
+
+        /// <summary>
+        /// Commits the adjusted value back to the health box. Closing the panel any other way
+        /// leaves the box unchanged.
+        /// </summary>
+        private void healthChangeDoneButton_Click(object sender, EventArgs e)
+        {
+            healthTB.Text = health.ToString();
+            healthChangePanel.Visible = false;
+        }
+
+        private void equiptmentViewer()
+        {
+
+        }
+
+        private void spellsViewer()
+        {
+
+        }
+
+        /// <summary>
+        /// Hides all four menu highlight markers. A caller can then show just the one for the
+        /// section that is now active.
+        /// </summary>
+        private void dispelMenuIndicators()
+        {
+            characterMenuActive.Visible = false;
+            equiptmentMenuActive.Visible = false;
+            spellsMenuActive.Visible = false;
+            aboutMenuActive.Visible = false;
+        }
+
+        /// <summary>
+        /// Turns an ability score into its modifier: subtract 10, then halve with integer division.
+        /// For example, 15 gives (15 - 10) / 2 = 2 and 8 gives -2. C# division truncates toward
+        /// zero, so 9 gives -1 / 2 = 0. int.Parse throws FormatException on empty or non-numeric
+        /// text and OverflowException past the int range. The result is also kept in the field
+        /// score.
+        /// </summary>
+        private int scoreToModifier(string scoretxt)
+        {
+            score = int.Parse(scoretxt);
+            score = (score - 10) / 2;
+            return score;
+        }
+
+        /// <summary>
+        /// Frees the designer-created components only when disposing is true. On a finalizer call,
+        /// disposing is false and managed objects are left alone.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
