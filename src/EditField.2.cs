@@ -93,11 +93,11 @@ namespace CharacterManager
             
 
             
-            // Weapons are stored as triples of name, attack and damage. The three lists get one
-            // entry each per pass and stay index-aligned with each other.
+            // Weapons are stored as triples of name, attack and damage, so the loop runs once per
+            // three lines. The three lists get one entry each per pass and stay index-aligned.
             using (StreamReader rField = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\features\\" + "Weapons.txt"))
              {
-                for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\features\\" + "Weapons.txt").Length; i++)
+                for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\features\\" + "Weapons.txt").Length / 3; i++)
                 {
                     weapNameList.Items.Add(rField.ReadLine());
                     weapAttkList.Items.Add(rField.ReadLine());
@@ -108,11 +108,12 @@ namespace CharacterManager
             
 
             
-            // Features are stored as pairs of name and description. The two lists stay
-            // index-aligned, so a description is found by the feature's index.
+            // Features are stored as pairs of name and description, so the loop runs once per two
+            // lines. The two lists stay index-aligned, so a description is found by the
+            // feature's index.
             using (StreamReader rField = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\features\\" + "Features.txt"))
             {
-                for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\features\\" + "Features.txt").Length; i++)
+                for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\features\\" + "Features.txt").Length / 2; i++)
                 {
                     fAndTList.Items.Add(rField.ReadLine());
                     descList.Items.Add(rField.ReadLine());
@@ -122,10 +123,10 @@ namespace CharacterManager
             
 
             
-            // Money is stored as three lines, in the order gold, silver, copper.
+            // Money is stored as three lines, in the order gold, silver, copper, read in one pass.
             using (StreamReader rField = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\features\\" + "Money.txt"))
                 {
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\features\\" + "Money.txt").Length; i++)
+                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\features\\" + "Money.txt").Length / 3; i++)
                     {
                         GPTB.Text = rField.ReadLine();
                         SPTB.Text = rField.ReadLine();
@@ -141,12 +142,14 @@ namespace CharacterManager
             {
 
                 // cantrips.txt holds name/description pairs followed by three trailing lines:
-                // spell ability, spell DC and spell attack bonus.
+                // spell ability, spell DC and spell attack bonus. A folder with spells gives the
+                // character the spells menu.
+                spellsQ = true;
                 using (StreamReader reader = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "cantrips.txt"))
                 {
                     // Subtracting 3 keeps the trailing ability, DC and bonus lines out of the
-                    // count used for this loop.
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "cantrips.txt").Length-3; i++)
+                    // count, and each pass reads one pair.
+                    for (var i = 0; i < (File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "cantrips.txt").Length - 3) / 2; i++)
                     {
                         cantripsList.Items.Add(reader.ReadLine());
                         cantripsDesc.Items.Add(reader.ReadLine());
@@ -161,11 +164,11 @@ namespace CharacterManager
 
 
 
-                // Each spell-level file holds name/description pairs. The spell list and its
-                // description list stay index-aligned.
+                // Each spell-level file holds name/description pairs, one pair a pass. The spell
+                // list and its description list stay index-aligned.
                 using (StreamReader reader = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "firstLevel.txt"))
                 {
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "firstLevel.txt").Length; i++)
+                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "firstLevel.txt").Length / 2; i++)
                     {
                         frstSpellList.Items.Add(reader.ReadLine());
                         frstDesc.Items.Add(reader.ReadLine());
@@ -177,7 +180,7 @@ namespace CharacterManager
 
                 using (StreamReader reader = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "secondLevel.txt"))
                 {
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "secondLevel.txt").Length; i++)
+                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "secondLevel.txt").Length / 2; i++)
                     {
                         scndSpellList.Items.Add(reader.ReadLine());
                         scndDesc.Items.Add(reader.ReadLine());
@@ -189,7 +192,7 @@ namespace CharacterManager
 
                 using (StreamReader reader = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "thirdLevel.txt"))
                 {
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "thirdLevel.txt").Length; i++)
+                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "thirdLevel.txt").Length / 2; i++)
                     {
                         thrdSpellList.Items.Add(reader.ReadLine());
                         thrdDesc.Items.Add(reader.ReadLine());
@@ -201,7 +204,7 @@ namespace CharacterManager
 
                 using (StreamReader reader = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "fourthLevel.txt"))
                 {
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "fourthLevel.txt").Length; i++)
+                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "fourthLevel.txt").Length / 2; i++)
                     {
                         frthSpellList.Items.Add(reader.ReadLine());
                         frthDesc.Items.Add(reader.ReadLine());
@@ -213,7 +216,7 @@ namespace CharacterManager
 
                 using (StreamReader reader = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "fifthLevel.txt"))
                 {
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "fifthLevel.txt").Length; i++)
+                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "fifthLevel.txt").Length / 2; i++)
                     {
                         ffthSpellList.Items.Add(reader.ReadLine());
                         ffthDesc.Items.Add(reader.ReadLine());
@@ -225,7 +228,7 @@ namespace CharacterManager
 
                 using (StreamReader reader = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "sixthLevel.txt"))
                 {
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "sixthLevel.txt").Length; i++)
+                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "sixthLevel.txt").Length / 2; i++)
                     {
                         sxthSpellList.Items.Add(reader.ReadLine());
                         sxthDesc.Items.Add(reader.ReadLine());
@@ -237,7 +240,7 @@ namespace CharacterManager
 
                 using (StreamReader reader = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "seventhLevel.txt"))
                 {
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "seventhLevel.txt").Length; i++)
+                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "seventhLevel.txt").Length / 2; i++)
                     {
                         svnSpellList.Items.Add(reader.ReadLine());
                         svnDesc.Items.Add(reader.ReadLine());
@@ -249,7 +252,7 @@ namespace CharacterManager
 
                 using (StreamReader reader = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "eighthLevel.txt"))
                 {
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "eighthLevel.txt").Length; i++)
+                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "eighthLevel.txt").Length / 2; i++)
                     {
                         eghtSpellList.Items.Add(reader.ReadLine());
                         eghtDesc.Items.Add(reader.ReadLine());
@@ -261,7 +264,7 @@ namespace CharacterManager
 
                 using (StreamReader reader = new StreamReader(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "ninthLevel.txt"))
                 {
-                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "ninthLevel.txt").Length; i++)
+                    for (var i = 0; i < File.ReadAllLines(filePath + "\\" + filesList.SelectedItem + "\\spells\\" + "ninthLevel.txt").Length / 2; i++)
                     {
                         ninSpellList.Items.Add(reader.ReadLine());
                         ninDesc.Items.Add(reader.ReadLine());
@@ -269,6 +272,21 @@ namespace CharacterManager
                     reader.Close();
                 }
             }
+            // Every save writes as many items as its counter says, so the counters follow the
+            // loaded lists.
+            pandLCount = pandLList.Items.Count;
+            weapCount = weapNameList.Items.Count;
+            featCount = fAndTList.Items.Count;
+            cantCount = cantripsList.Items.Count;
+            frstCount = frstSpellList.Items.Count;
+            scndCount = scndSpellList.Items.Count;
+            thrdCount = thrdSpellList.Items.Count;
+            frthCount = frthSpellList.Items.Count;
+            ffthCount = ffthSpellList.Items.Count;
+            sxthCount = sxthSpellList.Items.Count;
+            svnCount = svnSpellList.Items.Count;
+            eghtCount = eghtSpellList.Items.Count;
+            ninCount = ninSpellList.Items.Count;
             // Runs only after every file has been read, so the viewer sees the fully loaded sheet.
             characterViewer();
         }
@@ -681,9 +699,11 @@ namespace CharacterManager
             }
             if (raceDD.SelectedIndex == 9)
             {
-                // Unlike the other branches, this one does not clear the variant items or text, so
-                // the previous race's variant list and value are kept while hidden.
+                // Like the other branches, this one clears the variant items and text, so the
+                // previous race's variant is never saved with a typed race.
                 raceDDTB.Text = "Other";
+                variantDD.Items.Clear();
+                variantDDTB.Text = "";
                 otherRaceLabel.Visible = true;
                 otherRaceTB.Visible = true;
                 variantLabel.Location = new Point(380, 116);
@@ -945,7 +965,7 @@ namespace CharacterManager
             LEButton.Visible = false;
             NEButton.Visible = false;
             CEButton.Visible = false;
-            alignmentTB.Text = "Minotro";
+            alignmentTB.Text = "Chaotic evil";
         }
 
         /// <summary>
@@ -991,9 +1011,87 @@ namespace CharacterManager
             }
         }
 
+        /// <summary>
+        /// Reopens the sheet for editing by undoing what characterViewer, equiptmentViewer and
+        /// spellsViewer turned off. Next then takes the overwrite path, and the steps after it
+        /// save as in creation.
+        /// </summary>
         private void characterEditButton_Click(object sender, EventArgs e)
         {
-
+            characterNameTB.Enabled = true;
+            raceDD.Visible = true;
+            alignmentTB.Enabled = true;
+            classDD.Visible = true;
+            raceDDTB.Enabled = true;
+            classDDTB.Enabled = true;
+            levelDDTB.Enabled = true;
+            otherRaceTB.Enabled = true;
+            variantDD.Visible = variantDDTB.Visible;
+            variantDDTB.Enabled = true;
+            levelDD.Visible = true;
+            otherClassTB.Enabled = true;
+            healthTB.Enabled = true;
+            armorTB.Enabled = true;
+            speedTB.Enabled = true;
+            dexTB.Enabled = true;
+            strTB.Enabled = true;
+            conTB.Enabled = true;
+            intTB.Enabled = true;
+            wisTB.Enabled = true;
+            chaTB.Enabled = true;
+            acrobaticsCB.Visible = true;
+            AHCB.Visible = true;
+            arcanaCB.Visible = true;
+            athleticsCB.Visible = true;
+            deceptionCB.Visible = true;
+            historyCB.Visible = true;
+            insightCB.Visible = true;
+            intimidationCB.Visible = true;
+            investigationCB.Visible = true;
+            medicineCB.Visible = true;
+            natureCB.Visible = true;
+            perceptionCB.Visible = true;
+            performanceCB.Visible = true;
+            persuasionCB.Visible = true;
+            religionCB.Visible = true;
+            sleightOfHandCB.Visible = true;
+            stealthCB.Visible = true;
+            survivalCB.Visible = true;
+            dexSaveCB.Visible = true;
+            strSaveCB.Visible = true;
+            conSaveCB.Visible = true;
+            intSaveCB.Visible = true;
+            wisSaveCB.Visible = true;
+            chaSaveCB.Visible = true;
+            nextButton.Visible = true;
+            characterEditButton.Visible = false;
+            healthChangeButton.Visible = false;
+            healthChangePanel.Visible = false;
+            HealthLabel.Location = new Point(20, 188);
+            healthTB.Location = new Point(106, 186);
+            pandLAddButton.Visible = true;
+            weapAddButton.Visible = true;
+            fAndTButton.Visible = true;
+            equAndFeaturesNextButton.Visible = true;
+            backButton.Visible = true;
+            GPTB.Enabled = true;
+            SPTB.Enabled = true;
+            CPTB.Enabled = true;
+            cantripsListAddButton.Visible = true;
+            frstSpellAddButton.Visible = true;
+            scndSpellAddButton.Visible = true;
+            thrdSpellButton.Visible = true;
+            frthSpellButton.Visible = true;
+            ffthSpellButton.Visible = true;
+            sxthSpellButton.Visible = true;
+            svnSpellButton.Visible = true;
+            eghtSpellButton.Visible = true;
+            ninSpellButton.Visible = true;
+            doneButton.Visible = true;
+            spellAbilityDD.Visible = true;
+            spellAbilityDDTB.Enabled = true;
+            spellDCTB.Enabled = true;
+            spellBonusTB.Enabled = true;
         }
 
         private void strTB_KeyPress(object sender, KeyPressEventArgs e)

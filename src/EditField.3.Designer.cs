@@ -222,6 +222,7 @@ namespace CharacterManager
             this.spellsButtonImage.TabIndex = 202;
             this.spellsButtonImage.TabStop = false;
             this.spellsButtonImage.Visible = false;
+            this.spellsButtonImage.Click += spellsButtonImage_Click;
             // 
             // landingPanel
             // 

@@ -45,17 +45,16 @@ namespace CharacterManager
                 {
                     dexModTB.Text = dexScore.ToString();
                 }
-                // Each dependent box and its score field are reset to the bare modifier.
-                // Proficiency flags such as acro are not touched here, so a ticked box no longer
-                // has its +4 in the shown value until it is toggled.
-                acrobaticsTB.Text = dexModTB.Text;
-                acroScore = dexScore;
-                sleightOfHandTB.Text = dexModTB.Text;
-                sohScore = dexScore;
-                stealthTB.Text = dexModTB.Text;
-                steScore = dexScore;
-                dexSaveTB.Text = dexModTB.Text;
-                dexSaveScore = dexScore;
+                // Each dependent score field is set to the modifier, plus 4 where its proficiency
+                // flag (acro and the rest) is set, and its box shows that value with its sign.
+                acroScore = dexScore + (acro ? 4 : 0);
+                acrobaticsTB.Text = (acroScore < 0 ? "" : "+") + acroScore;
+                sohScore = dexScore + (soh ? 4 : 0);
+                sleightOfHandTB.Text = (sohScore < 0 ? "" : "+") + sohScore;
+                steScore = dexScore + (ste ? 4 : 0);
+                stealthTB.Text = (steScore < 0 ? "" : "+") + steScore;
+                dexSaveScore = dexScore + (dexs ? 4 : 0);
+                dexSaveTB.Text = (dexSaveScore < 0 ? "" : "+") + dexSaveScore;
             }
             else
             {
@@ -80,10 +79,10 @@ namespace CharacterManager
                 {
                     strModTB.Text = strScore.ToString();
                 }
-                athleticsTB.Text = strModTB.Text;
-                athScore = strScore;
-                strSaveTB.Text = strModTB.Text;
-                strSaveScore = strScore;
+                athScore = strScore + (ath ? 4 : 0);
+                athleticsTB.Text = (athScore < 0 ? "" : "+") + athScore;
+                strSaveScore = strScore + (strs ? 4 : 0);
+                strSaveTB.Text = (strSaveScore < 0 ? "" : "+") + strSaveScore;
             }
             else
             {
@@ -106,8 +105,8 @@ namespace CharacterManager
                 {
                     conModTB.Text = conScore.ToString();
                 }
-                conSaveTB.Text = conModTB.Text;
-                conSaveScore = conScore;
+                conSaveScore = conScore + (cons ? 4 : 0);
+                conSaveTB.Text = (conSaveScore < 0 ? "" : "+") + conSaveScore;
             }
             else
             {
@@ -120,7 +119,7 @@ namespace CharacterManager
         {
             if (intTB.Text != "")
             {
-                // Intelligence feeds five skills plus its save, each reset to the bare modifier.
+                // Intelligence feeds five skills plus its save.
                 intScore = Convert.ToInt32(scoreToModifier(intTB.Text));
                 if (!(intScore < 0))
                 {
@@ -130,18 +129,18 @@ namespace CharacterManager
                 {
                     intModTB.Text = intScore.ToString();
                 }
-                arcanaTB.Text = intModTB.Text;
-                arcScore = intScore;
-                historyTB.Text = intModTB.Text;
-                hisScore = intScore;
-                investigationTB.Text = intModTB.Text;
-                invScore = intScore;
-                natureTB.Text = intModTB.Text;
-                natScore = intScore;
-                religionTB.Text = intModTB.Text;
-                relScore = intScore;
-                intSaveTB.Text = intModTB.Text;
-                intSaveScore = intScore;
+                arcScore = intScore + (arc ? 4 : 0);
+                arcanaTB.Text = (arcScore < 0 ? "" : "+") + arcScore;
+                hisScore = intScore + (his ? 4 : 0);
+                historyTB.Text = (hisScore < 0 ? "" : "+") + hisScore;
+                invScore = intScore + (inv ? 4 : 0);
+                investigationTB.Text = (invScore < 0 ? "" : "+") + invScore;
+                natScore = intScore + (nat ? 4 : 0);
+                natureTB.Text = (natScore < 0 ? "" : "+") + natScore;
+                relScore = intScore + (rel ? 4 : 0);
+                religionTB.Text = (relScore < 0 ? "" : "+") + relScore;
+                intSaveScore = intScore + (ints ? 4 : 0);
+                intSaveTB.Text = (intSaveScore < 0 ? "" : "+") + intSaveScore;
             }
             else
             {
@@ -163,18 +162,18 @@ namespace CharacterManager
                 {
                     wisModTB.Text = wisScore.ToString();
                 }
-                AHTB.Text = wisModTB.Text;
-                AHScore = wisScore;
-                insightTB.Text = wisModTB.Text;
-                insScore = wisScore;
-                medicineTB.Text = wisModTB.Text;
-                medScore = wisScore;
-                perceptionTB.Text = wisModTB.Text;
-                percScore = wisScore;
-                survivalTB.Text = wisModTB.Text;
-                surScore = wisScore;
-                wisSaveTB.Text = wisModTB.Text;
-                wisSaveScore = wisScore;
+                AHScore = wisScore + (AH ? 4 : 0);
+                AHTB.Text = (AHScore < 0 ? "" : "+") + AHScore;
+                insScore = wisScore + (ins ? 4 : 0);
+                insightTB.Text = (insScore < 0 ? "" : "+") + insScore;
+                medScore = wisScore + (med ? 4 : 0);
+                medicineTB.Text = (medScore < 0 ? "" : "+") + medScore;
+                percScore = wisScore + (perc ? 4 : 0);
+                perceptionTB.Text = (percScore < 0 ? "" : "+") + percScore;
+                surScore = wisScore + (sur ? 4 : 0);
+                survivalTB.Text = (surScore < 0 ? "" : "+") + surScore;
+                wisSaveScore = wisScore + (wiss ? 4 : 0);
+                wisSaveTB.Text = (wisSaveScore < 0 ? "" : "+") + wisSaveScore;
             }
             else
             {
@@ -196,16 +195,16 @@ namespace CharacterManager
                 {
                     chaModTB.Text = chaScore.ToString();
                 }
-                deceptionTB.Text = chaModTB.Text;
-                decScore = chaScore;
-                persuasionTB.Text = chaModTB.Text;
-                persScore = chaScore;
-                performanceTB.Text = chaModTB.Text;
-                perfScore = chaScore;
-                intimidationTB.Text = chaModTB.Text;
-                intimidScore = chaScore;
-                chaSaveTB.Text = chaModTB.Text;
-                chaSaveScore = chaScore;
+                decScore = chaScore + (dec ? 4 : 0);
+                deceptionTB.Text = (decScore < 0 ? "" : "+") + decScore;
+                persScore = chaScore + (pers ? 4 : 0);
+                persuasionTB.Text = (persScore < 0 ? "" : "+") + persScore;
+                perfScore = chaScore + (perf ? 4 : 0);
+                performanceTB.Text = (perfScore < 0 ? "" : "+") + perfScore;
+                intimidScore = chaScore + (intimid ? 4 : 0);
+                intimidationTB.Text = (intimidScore < 0 ? "" : "+") + intimidScore;
+                chaSaveScore = chaScore + (chas ? 4 : 0);
+                chaSaveTB.Text = (chaSaveScore < 0 ? "" : "+") + chaSaveScore;
             }
             else
             {
@@ -1014,14 +1013,14 @@ namespace CharacterManager
             // everything under it, features included, and the save below then runs as if the
             // character were new. Any visible error text counts, not only the "still alive" one.
             if (errorMessage.Visible == true
-                && System.IO.Directory.Exists(@"C:\ProgramData\CharacterManager\" + characterNameTB.Text))
+                && System.IO.Directory.Exists(saveFolder + @"\" + characterNameTB.Text))
             {
-                System.IO.Directory.Delete(@"C:\ProgramData\CharacterManager\" + characterNameTB.Text, true);
+                System.IO.Directory.Delete(saveFolder + @"\" + characterNameTB.Text, true);
             }
             // This check runs after the possible delete above. An existing folder with no error
             // showing falls to the else branch, which only shows the warning. So overwriting
             // always takes two clicks.
-            if (!(System.IO.Directory.Exists(@"C:\ProgramData\CharacterManager\" + characterNameTB.Text)))
+            if (!(System.IO.Directory.Exists(saveFolder + @"\" + characterNameTB.Text)))
             {
                 // Every required box must be non-empty before anything touches the disk. The
                 // other-race, other-class and variant boxes are optional and may be written as
@@ -1039,8 +1038,8 @@ namespace CharacterManager
                 {
                     // filePath is set only here. The features step builds its file paths from it,
                     // so this save has to succeed before that step can write anything.
-                    System.IO.Directory.CreateDirectory(@"C:\ProgramData\CharacterManager\" + characterNameTB.Text);
-                    filePath = @"C:\ProgramData\CharacterManager\" + characterNameTB.Text;
+                    System.IO.Directory.CreateDirectory(saveFolder + @"\" + characterNameTB.Text);
+                    filePath = saveFolder + @"\" + characterNameTB.Text;
 
                     // The file is plain text with one value per line. The order of the WriteLine
                     // calls is the record layout, so anything that reads these files depends on
@@ -1252,9 +1251,9 @@ namespace CharacterManager
             // The features folder is created before the lists are checked. If the check fails, the
             // empty folder stays, and the next attempt takes the else branch, which clears and
             // recreates it.
-            if (!(System.IO.Directory.Exists(@"C:\ProgramData\CharacterManager\" + characterNameTB.Text + @"\features")))
+            if (!(System.IO.Directory.Exists(saveFolder + @"\" + characterNameTB.Text + @"\features")))
             {
-                System.IO.Directory.CreateDirectory(@"C:\ProgramData\CharacterManager\" + characterNameTB.Text + @"\features");
+                System.IO.Directory.CreateDirectory(saveFolder + @"\" + characterNameTB.Text + @"\features");
                 // It is enough for any one of the three lists to have a non-empty first item. The
                 // other lists may be empty, and their files are still written, possibly empty.
                 if ((pandLList.Items.Count > 0 && pandLList.Items[0].ToString() != "")
@@ -1318,8 +1317,8 @@ namespace CharacterManager
             {
                 // The old features folder is removed first, so files from an earlier save cannot
                 // survive beside the new ones. The rewrite below repeats the branch above.
-                System.IO.Directory.Delete(@"C:\ProgramData\CharacterManager\" + characterNameTB.Text + @"\features", true);
-                System.IO.Directory.CreateDirectory(@"C:\ProgramData\CharacterManager\" + characterNameTB.Text + @"\features");
+                System.IO.Directory.Delete(saveFolder + @"\" + characterNameTB.Text + @"\features", true);
+                System.IO.Directory.CreateDirectory(saveFolder + @"\" + characterNameTB.Text + @"\features");
                 if ((pandLList.Items.Count > 0 && pandLList.Items[0].ToString() != "")
                     || (weapNameList.Items.Count > 0 && weapNameList.Items[0].ToString() != "")
                     || (fAndTList.Items.Count > 0 && fAndTList.Items[0].ToString() != ""))

@@ -7,8 +7,6 @@ namespace CharacterManager
 {
     public partial class EditField: Form
     {
-        private static string filePath;
-
         /// <summary>
         /// Shows the spell editor and records that this character has spells, so characterViewer
         /// will show the spells menu. The spells folder is recreated empty each time, which removes
@@ -18,13 +16,13 @@ namespace CharacterManager
         {
             spellsPanel.Visible = true;
             spellsQ = true;
-            if (!Directory.Exists("C:\\ProgramData\\CharacterManager\\" + characterNameTB.Text + "\\spells"))
+            if (!Directory.Exists(saveFolder + "\\" + characterNameTB.Text + "\\spells"))
                 Directory.CreateDirectory(filePath + "\\spells");
             else
             {
                 // The recursive delete also removes every file inside the folder. Without it,
                 // files from an earlier save would remain.
-                Directory.Delete("C:\\ProgramData\\CharacterManager\\" + characterNameTB.Text + "\\spells", true);
+                Directory.Delete(saveFolder + "\\" + characterNameTB.Text + "\\spells", true);
                 Directory.CreateDirectory(filePath + "\\spells");
             }
         }
@@ -244,9 +242,8 @@ namespace CharacterManager
         /// </summary>
         private void doneButton_Click(object sender, EventArgs e)
         {
-            // When the cantrips file does not exist yet, it gets only the cantrip names, followed
-            // by three lines: spellcasting ability, spell save DC and spell attack bonus, in that
-            // order.
+            // The cantrips file gets name and description lines in pairs, followed by three lines:
+            // spellcasting ability, spell save DC and spell attack bonus, in that order.
             if (!File.Exists(filePath + "\\spells\\cantrips.txt"))
             {
                 using (StreamWriter sw = File.CreateText(filePath + "\\spells\\cantrips.txt"))
@@ -254,6 +251,7 @@ namespace CharacterManager
                     for (int i = 0; i < cantCount; i++)
                     {
                         sw.WriteLine(cantripsList.Items[i].ToString());
+                        sw.WriteLine(cantripsDesc.Items[i].ToString());
                     }
                     sw.WriteLine(spellAbilityDDTB.Text);
                     sw.WriteLine(spellDCTB.Text);
@@ -263,8 +261,7 @@ namespace CharacterManager
             }
             else
             {
-                // When the cantrips file already exists, it gets name and description lines in
-                // pairs, with no stat lines after them.
+                // When the cantrips file already exists, it is replaced with the same layout.
                 File.Delete(filePath + "\\spells\\cantrips.txt");
                 using (StreamWriter sw = File.CreateText(filePath + "\\spells\\cantrips.txt"))
                 {
@@ -273,6 +270,9 @@ namespace CharacterManager
                         sw.WriteLine(cantripsList.Items[i].ToString());
                         sw.WriteLine(cantripsDesc.Items[i].ToString());
                     }
+                    sw.WriteLine(spellAbilityDDTB.Text);
+                    sw.WriteLine(spellDCTB.Text);
+                    sw.WriteLine(spellBonusTB.Text);
                     sw.Close();
                 }
             }
@@ -539,6 +539,9 @@ namespace CharacterManager
             }
             aboutButtonImage.Visible = true;
             aboutButton.Visible = true;
+            // The spells page lies above page 1, so it is hidden for page 1 to show.
+            spellsPanel.Visible = false;
+            equAndFeaturesPanel.Visible = false;
             createPanel.Visible = true;
             characterNameTB.Enabled = false;
             raceDD.Visible = false;
@@ -632,14 +635,55 @@ namespace CharacterManager
             healthChangePanel.Visible = false;
         }
 
+        /// <summary>
+        /// Shows the equipment page read-only in place of the other pages: its add buttons, entry
+        /// panels, Next and Back are hidden and the money boxes disabled.
+        /// </summary>
         private void equiptmentViewer()
         {
-
+            createPanel.Visible = false;
+            spellsPanel.Visible = false;
+            equAndFeaturesPanel.Visible = true;
+            pandLAddButton.Visible = false;
+            weapAddButton.Visible = false;
+            fAndTButton.Visible = false;
+            profPanel.Visible = false;
+            weapAddPanel.Visible = false;
+            featPanel.Visible = false;
+            equErrorMessage.Visible = false;
+            equAndFeaturesNextButton.Visible = false;
+            backButton.Visible = false;
+            GPTB.Enabled = false;
+            SPTB.Enabled = false;
+            CPTB.Enabled = false;
         }
 
+        /// <summary>
+        /// Shows the spells page read-only in place of the other pages: its add buttons, entry
+        /// panel and Done are hidden and its boxes disabled.
+        /// </summary>
         private void spellsViewer()
         {
-
+            createPanel.Visible = false;
+            equAndFeaturesPanel.Visible = false;
+            spellsPanel.Visible = true;
+            cantripsListAddButton.Visible = false;
+            frstSpellAddButton.Visible = false;
+            scndSpellAddButton.Visible = false;
+            thrdSpellButton.Visible = false;
+            frthSpellButton.Visible = false;
+            ffthSpellButton.Visible = false;
+            sxthSpellButton.Visible = false;
+            svnSpellButton.Visible = false;
+            eghtSpellButton.Visible = false;
+            ninSpellButton.Visible = false;
+            addSpellPanel.Visible = false;
+            spellsErrorMessage.Visible = false;
+            doneButton.Visible = false;
+            spellAbilityDD.Visible = false;
+            spellAbilityDDTB.Enabled = false;
+            spellDCTB.Enabled = false;
+            spellBonusTB.Enabled = false;
         }
 
         /// <summary>
@@ -655,16 +699,15 @@ namespace CharacterManager
         }
 
         /// <summary>
-        /// Turns an ability score into its modifier: subtract 10, then halve with integer division.
-        /// For example, 15 gives (15 - 10) / 2 = 2 and 8 gives -2. C# division truncates toward
-        /// zero, so 9 gives -1 / 2 = 0. int.Parse throws FormatException on empty or non-numeric
-        /// text and OverflowException past the int range. The result is also kept in the field
-        /// score.
+        /// Turns an ability score into its modifier: subtract 10, then halve, rounding down.
+        /// For example, 15 gives (15 - 10) / 2 = 2, 8 gives -1 and 9 gives -1 / 2 rounded down to
+        /// -1. int.Parse throws FormatException on empty or non-numeric text and OverflowException
+        /// past the int range. The result is also kept in the field score.
         /// </summary>
         private int scoreToModifier(string scoretxt)
         {
             score = int.Parse(scoretxt);
-            score = (score - 10) / 2;
+            score = (int)Math.Floor((score - 10) / 2.0);
             return score;
         }
 

@@ -1036,7 +1036,7 @@ namespace CharacterManager
             this.CEButton.Name = "CEButton";
             this.CEButton.Size = new System.Drawing.Size(95, 72);
             this.CEButton.TabIndex = 64;
-            this.CEButton.Text = "Robin";
+            this.CEButton.Text = "Chaotic\r\nevil";
             this.CEButton.UseVisualStyleBackColor = false;
             this.CEButton.Visible = false;
             this.CEButton.Click += new System.EventHandler(this.CEButton_Click);

@@ -25,11 +25,15 @@ namespace CharacterManager
         //other
         static string filePath;
         /// <summary>
-        /// Worked out once, when the form is constructed, from whatever filePath holds at that
-        /// moment. Later changes to filePath or to the disk do not update it. Directory.Exists
-        /// returns false for a null or empty path rather than throwing.
+        /// The save folder that holds one subfolder per character. The environment variable
+        /// CHARACTER_MANAGER_FOLDER points it elsewhere; under Mono give it as an absolute path.
         /// </summary>
-        bool exists = System.IO.Directory.Exists(filePath);
+        string saveFolder = Environment.GetEnvironmentVariable("CHARACTER_MANAGER_FOLDER") ?? @"C:\ProgramData\CharacterManager";
+        /// <summary>
+        /// Worked out once, when the form is constructed, from the save folder. The constructor
+        /// creates the folder when it is missing. Later changes to the disk do not update it.
+        /// </summary>
+        bool exists;
         bool mouseDown;
         /// <summary>
         /// Whether the spells part of the sheet is in use. It starts false, so a character has no
@@ -352,6 +356,13 @@ namespace CharacterManager
             // are only created inside it. Attaching first would dereference null fields.
             InitializeComponent();
 
+            filePath = saveFolder;
+            exists = System.IO.Directory.Exists(filePath);
+            if (!exists)
+            {
+                System.IO.Directory.CreateDirectory(saveFolder);
+            }
+
             //Button Mouseover effects
             exitButton.MouseEnter += new EventHandler(OnMouseEnterExit);
             exitButton.MouseLeave += new EventHandler(OnMouseLeaveExit);
@@ -570,11 +581,9 @@ namespace CharacterManager
         //loadbutton functions
         private void loadButton_Click(object sender, EventArgs e)
         {
-            // The landing panel is hidden before the save folder is read. If GetDirectories
-            // throws, the landing panel is already hidden and the load panel has not been shown.
+            // The landing panel is hidden before the save folder is read. The constructor has
+            // already created the save folder when it was missing.
             landingPanel.Visible = false;
-            // Precondition: the save folder must already exist. GetDirectories throws
-            // DirectoryNotFoundException when it is missing.
             var directory = new DirectoryInfo(filePath + @"\");
             // Only subfolders count as saves. Loose files in the save folder are never listed.
             var saves = directory.GetDirectories();
