@@ -1205,10 +1205,8 @@ namespace CharacterManager
         {
             featPanel.Visible = true;
 
-            // These panels are hidden directly and again through the close buttons. The close
-            // buttons also clear their fields.
-            weapAddPanel.Visible = false;
-            profPanel.Visible = false;
+            // The other panels are hidden through their close buttons, which also clear their
+            // fields. A hidden button ignores PerformClick, so they are not hidden first.
             closepandLButton.PerformClick();
             weapCloseButton.PerformClick();
         }
