@@ -1067,8 +1067,6 @@ namespace CharacterManager
             characterEditButton.Visible = false;
             healthChangeButton.Visible = false;
             healthChangePanel.Visible = false;
-            HealthLabel.Location = new Point(20, 188);
-            healthTB.Location = new Point(106, 186);
             pandLAddButton.Visible = true;
             weapAddButton.Visible = true;
             fAndTButton.Visible = true;

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using Xunit;
 
@@ -6,18 +5,10 @@ namespace CharacterManager.Tests
 {
     public class EquipmentSpellsLoadTests
     {
-        static Sheet OnEquipmentPage(string name, string folder = null)
-        {
-            var sheet = new Sheet(folder);
-            sheet.FillPageOne(name);
-            sheet.Click("nextButton");
-            return sheet;
-        }
-
         [Fact]
         public void TheEquipmentStepWritesItsFilesAndAsksAboutSpells()
         {
-            using (var sheet = OnEquipmentPage("Gimli"))
+            using (var sheet = Sheet.OnEquipmentPage("Gimli"))
             {
                 sheet.AddEquipment();
                 Assert.False(sheet.Shown("profPanel") || sheet.Shown("weapAddPanel") || sheet.Shown("featPanel"));
@@ -38,7 +29,7 @@ namespace CharacterManager.Tests
         [Fact]
         public void TheSpellsStepWritesEachLevelAndShowsTheViewWithSpells()
         {
-            using (var sheet = OnEquipmentPage("Elrond"))
+            using (var sheet = Sheet.OnEquipmentPage("Elrond"))
             {
                 sheet.AddEquipment();
                 sheet.Click("equAndFeaturesNextButton");
@@ -67,7 +58,7 @@ namespace CharacterManager.Tests
         public void WithoutSpellsTheViewAndTheLoadedSheetHaveNoSpellsButton()
         {
             string folder;
-            using (var sheet = OnEquipmentPage("Boromir"))
+            using (var sheet = Sheet.OnEquipmentPage("Boromir"))
             {
                 folder = sheet.Folder;
                 sheet.AddEquipment();
@@ -90,7 +81,7 @@ namespace CharacterManager.Tests
         public void LoadBringsBackEveryBoxAndListOfACharacterMadeThroughTheForm()
         {
             string folder;
-            using (var sheet = OnEquipmentPage("Gandalf"))
+            using (var sheet = Sheet.OnEquipmentPage("Gandalf"))
             {
                 folder = sheet.Folder;
                 sheet.AddEquipment();
@@ -145,7 +136,7 @@ namespace CharacterManager.Tests
         [Fact]
         public void EmptyListsKeepThePageAndASecondNextReplacesTheFeaturesFolder()
         {
-            using (var sheet = OnEquipmentPage("Frodo"))
+            using (var sheet = Sheet.OnEquipmentPage("Frodo"))
             {
                 sheet.Click("equAndFeaturesNextButton");
                 Assert.True(sheet.Shown("equErrorMessage"));
@@ -165,7 +156,7 @@ namespace CharacterManager.Tests
         [Fact]
         public void AnEntryPanelWithAnEmptyFieldAddsNothing()
         {
-            using (var sheet = OnEquipmentPage("Sam"))
+            using (var sheet = Sheet.OnEquipmentPage("Sam"))
             {
                 sheet.Click("pandLAddButton");
                 sheet.Click("profAddButton");

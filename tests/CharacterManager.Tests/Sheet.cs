@@ -70,6 +70,15 @@ namespace CharacterManager.Tests
             Type("chaTB", "9");
         }
 
+        /// <summary>Opens a sheet whose page 1 is filled and saved, on the equipment page.</summary>
+        public static Sheet OnEquipmentPage(string name)
+        {
+            var sheet = new Sheet();
+            sheet.FillPageOne(name);
+            sheet.Click("nextButton");
+            return sheet;
+        }
+
         /// <summary>Adds one item through each entry panel of the equipment page, and money.</summary>
         public void AddEquipment(string suffix = "")
         {

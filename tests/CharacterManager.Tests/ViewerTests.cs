@@ -5,11 +5,9 @@ namespace CharacterManager.Tests
 {
     public class ViewerTests
     {
-        static Sheet Viewed(string name, string folder = null)
+        static Sheet Viewed(string name)
         {
-            var sheet = new Sheet(folder);
-            sheet.FillPageOne(name);
-            sheet.Click("nextButton");
+            var sheet = Sheet.OnEquipmentPage(name);
             sheet.AddEquipment();
             sheet.Type("GPTB", "5");
             sheet.Click("equAndFeaturesNextButton");
