@@ -272,6 +272,15 @@ namespace CharacterManager
                     reader.Close();
                 }
             }
+            // A saved variant shows in its row, as choosing a race with variants shows it.
+            if (variantDDTB.Text != "")
+            {
+                variantLabel.Location = new Point(380, 72);
+                variantDD.Location = new Point(466, 70);
+                variantDDTB.Location = new Point(466, 70);
+                variantLabel.Visible = true;
+                variantDDTB.Visible = true;
+            }
             // Every save writes as many items as its counter says, so the counters follow the
             // loaded lists.
             pandLCount = pandLList.Items.Count;

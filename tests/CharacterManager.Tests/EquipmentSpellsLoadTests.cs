@@ -107,6 +107,7 @@ namespace CharacterManager.Tests
                 Assert.True(sheet.Shown("createPanel"));
                 Assert.Equal("Dwarf", sheet.Text("raceDDTB"));
                 Assert.Equal("Hill", sheet.Text("variantDDTB"));
+                Assert.True(sheet.Shown("variantDDTB"));
                 Assert.Equal("Fighter", sheet.Text("classDDTB"));
                 Assert.Equal("3", sheet.Text("levelDDTB"));
                 Assert.Equal("Lawful good", sheet.Text("alignmentTB"));
