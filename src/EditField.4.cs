@@ -532,11 +532,8 @@ namespace CharacterManager
             characterButton.Visible = true;
             equiptmentButtonImage.Visible = true;
             equiptmentButton.Visible = true;
-            if (spellsQ)
-            {
-                spellsButtonImage.Visible = true;
-                spellsButton.Visible = true;
-            }
+            spellsButtonImage.Visible = spellsQ;
+            spellsButton.Visible = spellsQ;
             aboutButtonImage.Visible = true;
             aboutButton.Visible = true;
             // The spells page lies above page 1, so it is hidden for page 1 to show.

@@ -90,6 +90,21 @@ namespace CharacterManager.Tests
         }
 
         [Fact]
+        public void EditingWithoutSpellsDropsTheSpellsButton()
+        {
+            using (var sheet = Viewed("Bofur"))
+            {
+                sheet.Click("characterEditButton");
+                sheet.Click("nextButton");
+                sheet.Click("nextButton");
+                sheet.Click("equAndFeaturesNextButton");
+                sheet.Click("spellsNoButton");
+                Assert.True(sheet.Shown("characterEditButton"));
+                Assert.False(sheet.Shown("spellsButton"));
+            }
+        }
+
+        [Fact]
         public void EditSavesAChangedScoreAndKeepsTheLoadedItems()
         {
             string folder;
