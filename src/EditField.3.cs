@@ -1036,8 +1036,9 @@ namespace CharacterManager
                 }
                 else
                 {
-                    // filePath is set only here. The features step builds its file paths from it,
-                    // so this save has to succeed before that step can write anything.
+                    // filePath starts at the save folder and is set to the character's folder
+                    // here. The features step builds its file paths from it, so this save has to
+                    // succeed before that step can write anything.
                     System.IO.Directory.CreateDirectory(saveFolder + @"\" + characterNameTB.Text);
                     filePath = saveFolder + @"\" + characterNameTB.Text;
 
