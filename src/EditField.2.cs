@@ -272,6 +272,15 @@ namespace CharacterManager
                     reader.Close();
                 }
             }
+            // A saved other race or class shows in its row, as choosing Other on page 1 shows it.
+            if (raceDDTB.Text == "Other")
+            {
+                raceDD.SelectedIndex = 9;
+            }
+            if (classDDTB.Text == "Other")
+            {
+                classDD.SelectedIndex = 12;
+            }
             // A saved variant shows in its row, as choosing a race with variants shows it.
             if (variantDDTB.Text != "")
             {
@@ -296,7 +305,10 @@ namespace CharacterManager
             svnCount = svnSpellList.Items.Count;
             eghtCount = eghtSpellList.Items.Count;
             ninCount = ninSpellList.Items.Count;
-            // Runs only after every file has been read, so the viewer sees the fully loaded sheet.
+            // The load page is hidden, as the landing page is when Load opens it, so the opened
+            // character's pages show. Runs only after every file has been read, so the viewer sees
+            // the fully loaded sheet.
+            loadPanel.Visible = false;
             characterViewer();
         }
 

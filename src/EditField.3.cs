@@ -1012,15 +1012,16 @@ namespace CharacterManager
             // and a folder with this name exists, the second click wipes that folder with
             // everything under it, features included, and the save below then runs as if the
             // character were new. Any visible error text counts, not only the "still alive" one.
-            if (errorMessage.Visible == true
+            // An empty name names the save folder itself, so it never deletes anything.
+            if (errorMessage.Visible == true && characterNameTB.Text != ""
                 && System.IO.Directory.Exists(saveFolder + @"\" + characterNameTB.Text))
             {
                 System.IO.Directory.Delete(saveFolder + @"\" + characterNameTB.Text, true);
             }
             // This check runs after the possible delete above. An existing folder with no error
             // showing falls to the else branch, which only shows the warning. So overwriting
-            // always takes two clicks.
-            if (!(System.IO.Directory.Exists(saveFolder + @"\" + characterNameTB.Text)))
+            // always takes two clicks. An empty name goes to the required-box check.
+            if (characterNameTB.Text == "" || !(System.IO.Directory.Exists(saveFolder + @"\" + characterNameTB.Text)))
             {
                 // Every required box must be non-empty before anything touches the disk. The
                 // other-race, other-class and variant boxes are optional and may be written as

@@ -587,6 +587,7 @@ namespace CharacterManager
             chaSaveCB.Visible = false;
             errorMessage.Visible = false;
             nextButton.Visible = false;
+            characterBackButton.Visible = false;
             characterEditButton.Visible = true;
             // The health label and box move to fixed coordinates so the health change button can
             // sit beside them in the view layout.

@@ -75,6 +75,28 @@ namespace CharacterManager.Tests
         }
 
         [Fact]
+        public void AnEmptyNameGetsTheRequiredErrorAndDeletesNoSave()
+        {
+            string folder;
+            using (var first = new Sheet())
+            {
+                folder = first.Folder;
+                first.FillPageOne("Oin");
+                first.Click("nextButton");
+            }
+            using (var sheet = new Sheet(folder))
+            {
+                sheet.FillPageOne("");
+                sheet.Click("nextButton");
+                Assert.StartsWith("Error: Make sure", sheet.Text("errorMessage"));
+                sheet.Click("nextButton");
+                Assert.StartsWith("Error: Make sure", sheet.Text("errorMessage"));
+                Assert.True(File.Exists(Path.Combine(folder, "Oin", "Oin.txt")));
+                Assert.True(sheet.Shown("createPanel"));
+            }
+        }
+
+        [Fact]
         public void ModifiersRoundDownOnBothSidesOfTen()
         {
             using (var sheet = new Sheet())

@@ -78,6 +78,36 @@ namespace CharacterManager.Tests
         }
 
         [Fact]
+        public void ALoadedOtherRaceAndClassShowInTheirRows()
+        {
+            string folder;
+            using (var sheet = new Sheet())
+            {
+                folder = sheet.Folder;
+                sheet.FillPageOne("Grog");
+                sheet.Choose("raceDD", 9);
+                sheet.Type("otherRaceTB", "Goliath");
+                sheet.Choose("classDD", 12);
+                sheet.Type("otherClassTB", "Gunslinger");
+                sheet.Click("nextButton");
+                sheet.AddEquipment();
+                sheet.Click("equAndFeaturesNextButton");
+                sheet.Click("spellsNoButton");
+            }
+            using (var sheet = new Sheet(folder))
+            {
+                sheet.Load("Grog");
+                foreach (var name in new[] { "otherRaceLabel", "otherRaceTB", "otherClassLabel", "otherClassTB" })
+                {
+                    Assert.True(sheet.Shown(name), name);
+                }
+                Assert.Equal(new[] { "Other", "Goliath", "Other", "Gunslinger" },
+                    new[] { sheet.Text("raceDDTB"), sheet.Text("otherRaceTB"), sheet.Text("classDDTB"), sheet.Text("otherClassTB") });
+                Assert.Equal(114, sheet.Get<System.Windows.Forms.Control>("levelDDTB").Top);
+            }
+        }
+
+        [Fact]
         public void LoadBringsBackEveryBoxAndListOfACharacterMadeThroughTheForm()
         {
             string folder;

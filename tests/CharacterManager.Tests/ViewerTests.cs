@@ -38,7 +38,7 @@ namespace CharacterManager.Tests
             {
                 OnlyPage(sheet, "createPanel");
                 Assert.False(sheet.Get<System.Windows.Forms.Control>("strTB").Enabled);
-                Assert.False(sheet.Shown("nextButton") || sheet.Shown("acrobaticsCB") || sheet.Shown("classDD"));
+                Assert.False(sheet.Shown("nextButton") || sheet.Shown("characterBackButton") || sheet.Shown("acrobaticsCB") || sheet.Shown("classDD"));
 
                 sheet.Click("spellsButton");
                 OnlyPage(sheet, "spellsPanel");
@@ -118,7 +118,7 @@ namespace CharacterManager.Tests
                 sheet.Click("characterEditButton");
                 Assert.True(sheet.Get<System.Windows.Forms.Control>("strTB").Enabled);
                 Assert.True(sheet.Shown("acrobaticsCB") && sheet.Shown("classDD"));
-                Assert.False(sheet.Shown("characterEditButton") || sheet.Shown("healthChangeButton"));
+                Assert.False(sheet.Shown("characterEditButton") || sheet.Shown("healthChangeButton") || sheet.Shown("characterBackButton"));
 
                 sheet.Type("strTB", "18");
                 sheet.Click("nextButton");
@@ -126,8 +126,12 @@ namespace CharacterManager.Tests
                 sheet.Click("nextButton");
                 OnlyPage(sheet, "equAndFeaturesPanel");
                 sheet.Click("equAndFeaturesNextButton");
+                var yes = sheet.Get<System.Windows.Forms.Control>("spellsYesButton");
+                var atYes = sheet.Form.PointToClient(yes.PointToScreen(new System.Drawing.Point(1, 1)));
+                Assert.Same(yes.Parent, sheet.Form.GetChildAtPoint(atYes, System.Windows.Forms.GetChildAtPointSkip.Invisible));
                 sheet.Click("spellsYesButton");
                 Assert.True(sheet.Shown("doneButton"));
+                Assert.Equal(new[] { "Light" }, sheet.Items("cantripsList"));
                 sheet.Click("doneButton");
             }
             using (var sheet = new Sheet(folder))
