@@ -536,7 +536,7 @@ namespace CharacterManager
             spellsButton.Visible = spellsQ;
             aboutButtonImage.Visible = true;
             aboutButton.Visible = true;
-            // The spells page lies above page 1, so it is hidden for page 1 to show.
+            // The spells and equipment pages are hidden, so page 1 is the only page showing.
             spellsPanel.Visible = false;
             equAndFeaturesPanel.Visible = false;
             createPanel.Visible = true;
