@@ -1008,20 +1008,12 @@ namespace CharacterManager
 
         private void nextButton_Click(object sender, EventArgs e)
         {
-            // A visible error message doubles as the overwrite confirmation. When it is showing
-            // and a folder with this name exists, the second click wipes that folder with
-            // everything under it, features included, and the save below then runs as if the
-            // character were new. Any visible error text counts, not only the "still alive" one.
-            // An empty name names the save folder itself, so it never deletes anything.
-            if (errorMessage.Visible == true && characterNameTB.Text != ""
-                && System.IO.Directory.Exists(saveFolder + @"\" + characterNameTB.Text))
-            {
-                System.IO.Directory.Delete(saveFolder + @"\" + characterNameTB.Text, true);
-            }
-            // This check runs after the possible delete above. An existing folder with no error
-            // showing falls to the else branch, which only shows the warning. So overwriting
-            // always takes two clicks. An empty name goes to the required-box check.
-            if (characterNameTB.Text == "" || !(System.IO.Directory.Exists(saveFolder + @"\" + characterNameTB.Text)))
+            // A visible error message doubles as the overwrite confirmation. An existing folder
+            // with no error showing falls to the else branch, which only shows the warning. So
+            // overwriting always takes two clicks. Any visible error text counts, not only the
+            // "still alive" one. An empty name goes to the required-box check.
+            if (characterNameTB.Text == "" || errorMessage.Visible == true
+                || !(System.IO.Directory.Exists(saveFolder + @"\" + characterNameTB.Text)))
             {
                 // Every required box must be non-empty before anything touches the disk. The
                 // other-race, other-class and variant boxes are optional and may be written as
@@ -1037,6 +1029,13 @@ namespace CharacterManager
                 }
                 else
                 {
+                    // Only now that every required box is filled does the second click wipe an
+                    // existing folder with everything under it, features included. The save
+                    // below then runs as if the character were new.
+                    if (System.IO.Directory.Exists(saveFolder + @"\" + characterNameTB.Text))
+                    {
+                        System.IO.Directory.Delete(saveFolder + @"\" + characterNameTB.Text, true);
+                    }
                     // filePath starts at the save folder and is set to the character's folder
                     // here. The features step builds its file paths from it, so this save has to
                     // succeed before that step can write anything.
@@ -1118,7 +1117,7 @@ namespace CharacterManager
             else
             {
                 // Shown when the folder exists and no error is visible yet. Because this makes the
-                // error visible, the next click takes the delete path above.
+                // error visible, the next click with every required box filled overwrites.
                 errorMessage.Text = "Error: By the Gods! This character is still alive! Click the Next button again to overwrite your data";
                 errorMessage.Visible = true;
             }

@@ -12,8 +12,8 @@ namespace CharacterManager
         /// <summary>
         /// One form holds every page of the tool: landing, create, load, character, equipment and
         /// spells. It switches between them by showing and hiding panels rather than opening new
-        /// windows. mouseX and mouseY hold the last window position worked out while dragging, not
-        /// the cursor position.
+        /// windows. mouseX and mouseY hold the cursor's offset from the window's corner where a
+        /// banner drag started.
         /// </summary>
         int mouseX = 0, mouseY = 0;
         //variables related to scores
@@ -481,16 +481,10 @@ namespace CharacterManager
             // flag, simply moving over the banner would move the window.
             if (mouseDown == true)
             {
-                // The window is placed at a fixed offset from the cursor, wherever on the banner
-                // the drag started. For example, a cursor at (1000, 300) puts the form's top-left
-                // corner at (400, 260). If the drag starts far from that point, the window jumps
-                // on the first move.
-                mouseX = Control.MousePosition.X - 600;
-                mouseY = Control.MousePosition.Y - 40;
-
-                // SetDesktopLocation takes desktop coordinates, which matches
-                // Control.MousePosition being in screen coordinates.
-                this.SetDesktopLocation(mouseX, mouseY);
+                // The window keeps the offset taken when the drag started, so the grab point
+                // stays under the cursor. SetDesktopLocation takes desktop coordinates, which
+                // matches Control.MousePosition being in screen coordinates.
+                this.SetDesktopLocation(Control.MousePosition.X - mouseX, Control.MousePosition.Y - mouseY);
             }
         }
 
@@ -506,6 +500,8 @@ namespace CharacterManager
         private void Banner_MouseDown(object sender, MouseEventArgs e)
         {
             mouseDown = true;
+            mouseX = Control.MousePosition.X - this.DesktopLocation.X;
+            mouseY = Control.MousePosition.Y - this.DesktopLocation.Y;
         }
 
         

@@ -68,6 +68,12 @@ namespace CharacterManager.Tests
                 Assert.Equal("24", sheet.Lines("Dwalin", "Dwalin.txt")[8]);
                 Assert.True(sheet.Shown("createPanel"));
 
+                sheet.Type("armorTB", "");
+                sheet.Click("nextButton");
+                Assert.StartsWith("Error: Make sure", sheet.Text("errorMessage"));
+                Assert.Equal("24", sheet.Lines("Dwalin", "Dwalin.txt")[8]);
+
+                sheet.Type("armorTB", "16");
                 sheet.Click("nextButton");
                 Assert.Equal("30", sheet.Lines("Dwalin", "Dwalin.txt")[8]);
                 Assert.True(sheet.Shown("equAndFeaturesPanel"));
