@@ -1046,10 +1046,10 @@ namespace CharacterManager
             this.NEButton.BackColor = System.Drawing.Color.SlateGray;
             this.NEButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
             this.NEButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeSkillsAndSaves();
+            this.InitializeScoresAndEquipment();
+            this.InitializeEquipmentAndSpells();
+            this.InitializeSpellsAndLoad();
         }
     }
 }

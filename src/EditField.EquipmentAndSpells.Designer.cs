@@ -14,7 +14,7 @@ namespace CharacterManager
         /// spellAbilityDDTB is added before spellAbilityDD at the same point, so it covers the
         /// dropdown.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeEquipmentAndSpells()
         {
             this.GPTB.Location = new Point(346, 70);
             this.GPTB.MaxLength = 2;

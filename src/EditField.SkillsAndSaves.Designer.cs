@@ -3,7 +3,7 @@ namespace CharacterManager {
   using System.Windows.Forms;
 
   public partial class EditField : Form {
-    private void InitializeComponentPart2() {
+    private void InitializeSkillsAndSaves() {
         NEButton.Font = new Font("Bahnschrift Condensed", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
         NEButton.ForeColor = Color.FromArgb(255, 225, 50);
         NEButton.Location = new Point(152, 295);

@@ -2,7 +2,7 @@ namespace CharacterManager
 {
     partial class EditField
     {
-        private void InitializeComponentPart5()
+        private void InitializeSpellsAndLoad()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EditField));
             this.frthSpellBack.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F);

@@ -3,7 +3,7 @@ namespace CharacterManager {
   using System.Windows.Forms;
 
   public partial class EditField : Form {
-    private void InitializeComponentPart3() {
+    private void InitializeScoresAndEquipment() {
         AHLabel.Margin = new Padding(0);
         AHLabel.Name = "AHLabel";
         AHLabel.Size = new Size(89, 25);
