@@ -370,16 +370,15 @@ namespace CharacterManager
             minimizeButton.MouseEnter += new EventHandler(OnMouseEnterMin);
             minimizeButton.MouseLeave += new EventHandler(OnMouseLeaveMin);
 
-            // The Play, Setting and Rules handlers belong to the character, equipment and spells
-            // buttons. Each pair colours the picture box beside its button, not the button itself.
-            characterButton.MouseEnter += new EventHandler(OnMouseEnterPlay);
-            characterButton.MouseLeave += new EventHandler(OnMouseLeavePlay);
+            // Each menu button's pair colours the picture box beside it, not the button itself.
+            characterButton.MouseEnter += new EventHandler(OnMouseEnterCharacter);
+            characterButton.MouseLeave += new EventHandler(OnMouseLeaveCharacter);
 
-            equiptmentButton.MouseEnter += new EventHandler(OnMouseEnterSetting);
-            equiptmentButton.MouseLeave += new EventHandler(OnMouseLeaveSetting);
+            equiptmentButton.MouseEnter += new EventHandler(OnMouseEnterEquiptment);
+            equiptmentButton.MouseLeave += new EventHandler(OnMouseLeaveEquiptment);
 
-            spellsButton.MouseEnter += new EventHandler(OnMouseEnterRules);
-            spellsButton.MouseLeave += new EventHandler(OnMouseLeaveRules);
+            spellsButton.MouseEnter += new EventHandler(OnMouseEnterSpells);
+            spellsButton.MouseLeave += new EventHandler(OnMouseLeaveSpells);
 
             aboutButton.MouseEnter += new EventHandler(OnMouseEnterAbout);
             aboutButton.MouseLeave += new EventHandler(OnMouseLeaveAbout);
@@ -419,34 +418,34 @@ namespace CharacterManager
         }
 
         //Character Button Hover Effect
-        private void OnMouseEnterPlay(object sender, EventArgs e)
+        private void OnMouseEnterCharacter(object sender, EventArgs e)
         {
             // The hover colour is a darker shade of the resting colour set in the matching leave
             // handler. All four menu images use the same pair, so changing one pair without the
             // others makes the menu look uneven.
             characterButtonImage.BackColor = Color.FromArgb(229, 202, 44);
         }
-        private void OnMouseLeavePlay(object sender, EventArgs e)
+        private void OnMouseLeaveCharacter(object sender, EventArgs e)
         {
             characterButtonImage.BackColor = Color.FromArgb(255, 225, 50);
         }
 
         //Equiptment Button Hover Effect
-        private void OnMouseEnterSetting(object sender, EventArgs e)
+        private void OnMouseEnterEquiptment(object sender, EventArgs e)
         {
             equiptmentButtonImage.BackColor = Color.FromArgb(229, 202, 44);
         }
-        private void OnMouseLeaveSetting(object sender, EventArgs e)
+        private void OnMouseLeaveEquiptment(object sender, EventArgs e)
         {
             equiptmentButtonImage.BackColor = Color.FromArgb(255, 225, 50);
         }
 
         //SPELLS Button Hover Effect
-        private void OnMouseEnterRules(object sender, EventArgs e)
+        private void OnMouseEnterSpells(object sender, EventArgs e)
         {
             spellsButtonImage.BackColor = Color.FromArgb(229, 202, 44);
         }
-        private void OnMouseLeaveRules(object sender, EventArgs e)
+        private void OnMouseLeaveSpells(object sender, EventArgs e)
         {
             spellsButtonImage.BackColor = Color.FromArgb(255, 225, 50);
         }
