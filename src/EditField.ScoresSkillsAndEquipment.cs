@@ -1045,66 +1045,66 @@ namespace CharacterManager
                     // The file is plain text with one value per line. The order of the WriteLine
                     // calls is the record layout, so anything that reads these files depends on
                     // it. Add, remove or reorder lines only together with the reader.
-                    using (StreamWriter json = File.CreateText(filePath + @"\" + characterNameTB.Text + ".txt"))
+                    using (StreamWriter writer = File.CreateText(filePath + @"\" + characterNameTB.Text + ".txt"))
                     {
                         // The first line is the character name, which is also the folder name and
                         // the file name.
-                        json.WriteLine(characterNameTB.Text);
-                        json.WriteLine(raceDDTB.Text);
-                        json.WriteLine(otherRaceTB.Text);
-                        json.WriteLine(variantDDTB.Text);
-                        json.WriteLine(classDDTB.Text);
-                        json.WriteLine(otherClassTB.Text);
-                        json.WriteLine(levelDDTB.Text);
-                        json.WriteLine(alignmentTB.Text);
-                        json.WriteLine(healthTB.Text);
-                        json.WriteLine(armorTB.Text);
-                        json.WriteLine(speedTB.Text);
-                        json.WriteLine(dexTB.Text);
-                        json.WriteLine(strTB.Text);
+                        writer.WriteLine(characterNameTB.Text);
+                        writer.WriteLine(raceDDTB.Text);
+                        writer.WriteLine(otherRaceTB.Text);
+                        writer.WriteLine(variantDDTB.Text);
+                        writer.WriteLine(classDDTB.Text);
+                        writer.WriteLine(otherClassTB.Text);
+                        writer.WriteLine(levelDDTB.Text);
+                        writer.WriteLine(alignmentTB.Text);
+                        writer.WriteLine(healthTB.Text);
+                        writer.WriteLine(armorTB.Text);
+                        writer.WriteLine(speedTB.Text);
+                        writer.WriteLine(dexTB.Text);
+                        writer.WriteLine(strTB.Text);
                         // The raw ability scores come in the order dex, str, con, int, wis, cha,
                         // not the usual str-first order. The modifier and saving-throw lines below
                         // follow the same order.
-                        json.WriteLine(conTB.Text);
-                        json.WriteLine(intTB.Text);
-                        json.WriteLine(wisTB.Text);
-                        json.WriteLine(chaTB.Text);
-                        json.WriteLine(dexModTB.Text);
-                        json.WriteLine(strModTB.Text);
-                        json.WriteLine(conModTB.Text);
-                        json.WriteLine(intModTB.Text);
-                        json.WriteLine(wisModTB.Text);
-                        json.WriteLine(chaModTB.Text);
+                        writer.WriteLine(conTB.Text);
+                        writer.WriteLine(intTB.Text);
+                        writer.WriteLine(wisTB.Text);
+                        writer.WriteLine(chaTB.Text);
+                        writer.WriteLine(dexModTB.Text);
+                        writer.WriteLine(strModTB.Text);
+                        writer.WriteLine(conModTB.Text);
+                        writer.WriteLine(intModTB.Text);
+                        writer.WriteLine(wisModTB.Text);
+                        writer.WriteLine(chaModTB.Text);
                         // Skills are written in alphabetical order. The saved text is whatever
                         // each box shows, with any proficiency bonus already added and the sign
                         // prefix included.
-                        json.WriteLine(acrobaticsTB.Text);
-                        json.WriteLine(AHTB.Text);
-                        json.WriteLine(arcanaTB.Text);
-                        json.WriteLine(athleticsTB.Text);
-                        json.WriteLine(deceptionTB.Text);
-                        json.WriteLine(historyTB.Text);
-                        json.WriteLine(insightTB.Text);
-                        json.WriteLine(intimidationTB.Text);
-                        json.WriteLine(investigationTB.Text);
-                        json.WriteLine(medicineTB.Text);
-                        json.WriteLine(natureTB.Text);
-                        json.WriteLine(perceptionTB.Text);
-                        json.WriteLine(performanceTB.Text);
-                        json.WriteLine(persuasionTB.Text);
-                        json.WriteLine(religionTB.Text);
-                        json.WriteLine(sleightOfHandTB.Text);
-                        json.WriteLine(stealthTB.Text);
-                        json.WriteLine(survivalTB.Text);
-                        json.WriteLine(dexSaveTB.Text);
-                        json.WriteLine(strSaveTB.Text);
-                        json.WriteLine(conSaveTB.Text);
-                        json.WriteLine(intSaveTB.Text);
-                        json.WriteLine(wisSaveTB.Text);
-                        json.WriteLine(chaSaveTB.Text);
+                        writer.WriteLine(acrobaticsTB.Text);
+                        writer.WriteLine(AHTB.Text);
+                        writer.WriteLine(arcanaTB.Text);
+                        writer.WriteLine(athleticsTB.Text);
+                        writer.WriteLine(deceptionTB.Text);
+                        writer.WriteLine(historyTB.Text);
+                        writer.WriteLine(insightTB.Text);
+                        writer.WriteLine(intimidationTB.Text);
+                        writer.WriteLine(investigationTB.Text);
+                        writer.WriteLine(medicineTB.Text);
+                        writer.WriteLine(natureTB.Text);
+                        writer.WriteLine(perceptionTB.Text);
+                        writer.WriteLine(performanceTB.Text);
+                        writer.WriteLine(persuasionTB.Text);
+                        writer.WriteLine(religionTB.Text);
+                        writer.WriteLine(sleightOfHandTB.Text);
+                        writer.WriteLine(stealthTB.Text);
+                        writer.WriteLine(survivalTB.Text);
+                        writer.WriteLine(dexSaveTB.Text);
+                        writer.WriteLine(strSaveTB.Text);
+                        writer.WriteLine(conSaveTB.Text);
+                        writer.WriteLine(intSaveTB.Text);
+                        writer.WriteLine(wisSaveTB.Text);
+                        writer.WriteLine(chaSaveTB.Text);
                         // The using block disposes the writer anyway, so this Close only flushes
                         // earlier. The panel switch after it still runs inside the using block.
-                        json.Close();
+                        writer.Close();
 
                         // The screen moves on to equipment and features only after the file has
                         // been written without an exception.
@@ -1261,46 +1261,46 @@ namespace CharacterManager
                 {
                     // Each proficiency is written on one line. The file name spelling is part of
                     // the stored layout.
-                    using (StreamWriter json = File.CreateText(filePath + @"\features\Proficencies.txt"))
+                    using (StreamWriter writer = File.CreateText(filePath + @"\features\Proficencies.txt"))
                     {
                         for (var i = 0; i < pandLCount; i += 1)
-                            json.WriteLine(pandLList.Items[i].ToString());
-                        json.Close();
+                            writer.WriteLine(pandLList.Items[i].ToString());
+                        writer.Close();
                     }
 
                     // Each weapon takes three consecutive lines: name, attack, damage.
-                    using (StreamWriter json = File.CreateText(filePath + @"\features\Weapons.txt"))
+                    using (StreamWriter writer = File.CreateText(filePath + @"\features\Weapons.txt"))
                     {
                         for (var i = 0; i < weapCount; i += 1)
                         {
-                            json.WriteLine(weapNameList.Items[i].ToString());
-                            json.WriteLine(weapAttkList.Items[i].ToString());
-                            json.WriteLine(weapDamList.Items[i].ToString());
+                            writer.WriteLine(weapNameList.Items[i].ToString());
+                            writer.WriteLine(weapAttkList.Items[i].ToString());
+                            writer.WriteLine(weapDamList.Items[i].ToString());
                         }
-                        json.Close();
+                        writer.Close();
                     }
 
                     // Each feature takes two lines: name, then description. On Windows, file names
                     // ignore case, so this and "Features.txt" in the other branch refer to the
                     // same file.
-                    using (StreamWriter json = File.CreateText(filePath + @"\features\features.txt"))
+                    using (StreamWriter writer = File.CreateText(filePath + @"\features\features.txt"))
                     {
                         for (var i = 0; i < featCount; i += 1)
                         {
-                            json.WriteLine(fAndTList.Items[i].ToString());
-                            json.WriteLine(descList.Items[i].ToString());
+                            writer.WriteLine(fAndTList.Items[i].ToString());
+                            writer.WriteLine(descList.Items[i].ToString());
                         }
-                        json.Close();
+                        writer.Close();
                     }
 
                     // Money is three lines, always in this order: GP, SP, CP. Empty boxes are
                     // written as empty lines.
-                    using (StreamWriter json = File.CreateText(filePath + @"\features\Money.txt"))
+                    using (StreamWriter writer = File.CreateText(filePath + @"\features\Money.txt"))
                     {
-                        json.WriteLine(GPTB.Text);
-                        json.WriteLine(SPTB.Text);
-                        json.WriteLine(CPTB.Text);
-                        json.Close();
+                        writer.WriteLine(GPTB.Text);
+                        writer.WriteLine(SPTB.Text);
+                        writer.WriteLine(CPTB.Text);
+                        writer.Close();
                     }
 
                     equAndFeaturesPanel.Visible = false;
@@ -1322,42 +1322,42 @@ namespace CharacterManager
                     || (weapNameList.Items.Count > 0 && weapNameList.Items[0].ToString() != "")
                     || (fAndTList.Items.Count > 0 && fAndTList.Items[0].ToString() != ""))
                 {
-                    using (StreamWriter json = File.CreateText(filePath + @"\features\Proficencies.txt"))
+                    using (StreamWriter writer = File.CreateText(filePath + @"\features\Proficencies.txt"))
                     {
                         for (var i = 0; i < pandLCount; i += 1)
-                            json.WriteLine(pandLList.Items[i].ToString());
-                        json.Close();
+                            writer.WriteLine(pandLList.Items[i].ToString());
+                        writer.Close();
                     }
 
-                    using (StreamWriter json = File.CreateText(filePath + @"\features\Weapons.txt"))
+                    using (StreamWriter writer = File.CreateText(filePath + @"\features\Weapons.txt"))
                     {
                         for (var i = 0; i < weapCount; i += 1)
                         {
-                            json.WriteLine(weapNameList.Items[i].ToString());
-                            json.WriteLine(weapAttkList.Items[i].ToString());
-                            json.WriteLine(weapDamList.Items[i].ToString());
+                            writer.WriteLine(weapNameList.Items[i].ToString());
+                            writer.WriteLine(weapAttkList.Items[i].ToString());
+                            writer.WriteLine(weapDamList.Items[i].ToString());
                         }
-                        json.Close();
+                        writer.Close();
                     }
 
                     // Same name as the features file in the branch above, written here with
                     // different case.
-                    using (StreamWriter json = File.CreateText(filePath + @"\features\Features.txt"))
+                    using (StreamWriter writer = File.CreateText(filePath + @"\features\Features.txt"))
                     {
                         for (var i = 0; i < featCount; i += 1)
                         {
-                            json.WriteLine(fAndTList.Items[i].ToString());
-                            json.WriteLine(descList.Items[i].ToString());
+                            writer.WriteLine(fAndTList.Items[i].ToString());
+                            writer.WriteLine(descList.Items[i].ToString());
                         }
-                        json.Close();
+                        writer.Close();
                     }
 
-                    using (StreamWriter json = File.CreateText(filePath + @"\features\Money.txt"))
+                    using (StreamWriter writer = File.CreateText(filePath + @"\features\Money.txt"))
                     {
-                        json.WriteLine(GPTB.Text);
-                        json.WriteLine(SPTB.Text);
-                        json.WriteLine(CPTB.Text);
-                        json.Close();
+                        writer.WriteLine(GPTB.Text);
+                        writer.WriteLine(SPTB.Text);
+                        writer.WriteLine(CPTB.Text);
+                        writer.Close();
                     }
 
                     equAndFeaturesPanel.Visible = false;
