@@ -187,7 +187,7 @@ namespace CharacterManager
             this.profTB = new System.Windows.Forms.TextBox();
             this.weapAddPanel = new System.Windows.Forms.Panel();
             this.weapAttkTB = new System.Windows.Forms.TextBox();
-            this.weadPlusLabel = new System.Windows.Forms.Label();
+            this.weapPlusLabel = new System.Windows.Forms.Label();
             this.weapDamLabel = new System.Windows.Forms.Label();
             this.weapDamTB = new System.Windows.Forms.TextBox();
             this.weapCloseButton = new System.Windows.Forms.Button();

@@ -756,7 +756,7 @@ namespace CharacterManager {
         weapAddPanel.Controls.Add(weapNameLabelPanel);
         weapAddPanel.Controls.Add(weapNameTB);
         weapAddPanel.Controls.Add(weapAttkLabel);
-        weapAddPanel.Controls.Add(weadPlusLabel);
+        weapAddPanel.Controls.Add(weapPlusLabel);
         weapAddPanel.Controls.Add(weapAttkTB);
         weapAddPanel.Controls.Add(weapDamLabel);
         weapAddPanel.Controls.Add(weapDamTB);
@@ -780,16 +780,16 @@ namespace CharacterManager {
         weapAttkTB.TextAlign = HorizontalAlignment.Center;
         weapAttkTB.KeyPress += weapAttkTB_KeyPress;
 
-        weadPlusLabel.BackColor = Color.SlateGray;
-        weadPlusLabel.Font = new Font("Bahnschrift Condensed", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-        weadPlusLabel.ForeColor = Color.FromArgb(255, 225, 50);
-        weadPlusLabel.Location = new Point(3, 104);
-        weadPlusLabel.Margin = new Padding(0);
-        weadPlusLabel.Name = "weadPlusLabel";
-        weadPlusLabel.Size = new Size(20, 33);
-        weadPlusLabel.TabIndex = 41;
-        weadPlusLabel.Text = "+";
-        weadPlusLabel.TextAlign = ContentAlignment.MiddleCenter;
+        weapPlusLabel.BackColor = Color.SlateGray;
+        weapPlusLabel.Font = new Font("Bahnschrift Condensed", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+        weapPlusLabel.ForeColor = Color.FromArgb(255, 225, 50);
+        weapPlusLabel.Location = new Point(3, 104);
+        weapPlusLabel.Margin = new Padding(0);
+        weapPlusLabel.Name = "weapPlusLabel";
+        weapPlusLabel.Size = new Size(20, 33);
+        weapPlusLabel.TabIndex = 41;
+        weapPlusLabel.Text = "+";
+        weapPlusLabel.TextAlign = ContentAlignment.MiddleCenter;
 
         weapDamLabel.BackColor = Color.SlateGray;
         weapDamLabel.Font = new Font("Bahnschrift Condensed", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);

@@ -233,7 +233,7 @@ namespace CharacterManager
         private System.Windows.Forms.Label profLabel;
         private System.Windows.Forms.TextBox profTB;
         private System.Windows.Forms.TextBox weapAttkTB;
-        private System.Windows.Forms.Label weadPlusLabel;
+        private System.Windows.Forms.Label weapPlusLabel;
         private System.Windows.Forms.Label weapDamLabel;
         private System.Windows.Forms.TextBox weapDamTB;
         private System.Windows.Forms.Button weapCloseButton;
