@@ -333,8 +333,8 @@ namespace CharacterManager
             // 
             // menuBanner
             // 
-            this.menuBanner.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
-            this.menuBanner.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.menuBanner.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
+            this.menuBanner.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.menuBanner.Location = new System.Drawing.Point(0, 0);
             this.menuBanner.Name = "menuBanner";
             this.menuBanner.Size = new System.Drawing.Size(190, 660);
@@ -343,9 +343,9 @@ namespace CharacterManager
             // 
             // Title1
             // 
-            this.Title1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
-            this.Title1.Font = new System.Drawing.Font("Bahnschrift Condensed", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Title1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(153)))), ((int)(((byte)(204)))));
+            this.Title1.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
+            this.Title1.Font = new System.Drawing.Font("Bahnschrift Condensed", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.Title1.ForeColor = System.Drawing.Color.FromArgb(102, 153, 204);
             this.Title1.Location = new System.Drawing.Point(9, 9);
             this.Title1.Margin = new System.Windows.Forms.Padding(0);
             this.Title1.Name = "Title1";
@@ -356,9 +356,9 @@ namespace CharacterManager
             // 
             // Title2
             // 
-            this.Title2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
-            this.Title2.Font = new System.Drawing.Font("Bahnschrift Condensed", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Title2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(153)))), ((int)(((byte)(204)))));
+            this.Title2.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
+            this.Title2.Font = new System.Drawing.Font("Bahnschrift Condensed", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.Title2.ForeColor = System.Drawing.Color.FromArgb(102, 153, 204);
             this.Title2.Location = new System.Drawing.Point(9, 34);
             this.Title2.Margin = new System.Windows.Forms.Padding(0);
             this.Title2.Name = "Title2";
@@ -368,11 +368,11 @@ namespace CharacterManager
             // 
             // exitButton
             // 
-            this.exitButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
-            this.exitButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
+            this.exitButton.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
+            this.exitButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(147, 168, 189);
             this.exitButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.exitButton.Font = new System.Drawing.Font("HoloLens MDL2 Assets", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.exitButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.exitButton.Font = new System.Drawing.Font("HoloLens MDL2 Assets", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.exitButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.exitButton.Location = new System.Drawing.Point(1030, 5);
             this.exitButton.Name = "exitButton";
             this.exitButton.Size = new System.Drawing.Size(35, 35);
@@ -383,11 +383,11 @@ namespace CharacterManager
             // 
             // minimizeButton
             // 
-            this.minimizeButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
-            this.minimizeButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
+            this.minimizeButton.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
+            this.minimizeButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(147, 168, 189);
             this.minimizeButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.minimizeButton.Font = new System.Drawing.Font("HoloLens MDL2 Assets", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.minimizeButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.minimizeButton.Font = new System.Drawing.Font("HoloLens MDL2 Assets", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.minimizeButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.minimizeButton.Location = new System.Drawing.Point(994, 5);
             this.minimizeButton.Name = "minimizeButton";
             this.minimizeButton.Size = new System.Drawing.Size(35, 35);
@@ -398,11 +398,11 @@ namespace CharacterManager
             // 
             // characterButton
             // 
-            this.characterButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
-            this.characterButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.characterButton.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
+            this.characterButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.characterButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.characterButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.characterButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(153)))), ((int)(((byte)(204)))));
+            this.characterButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.characterButton.ForeColor = System.Drawing.Color.FromArgb(102, 153, 204);
             this.characterButton.Location = new System.Drawing.Point(3, 173);
             this.characterButton.Name = "characterButton";
             this.characterButton.Size = new System.Drawing.Size(187, 60);
@@ -414,11 +414,11 @@ namespace CharacterManager
             // 
             // equiptmentButton
             // 
-            this.equiptmentButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
-            this.equiptmentButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.equiptmentButton.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
+            this.equiptmentButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.equiptmentButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.equiptmentButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.equiptmentButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(153)))), ((int)(((byte)(204)))));
+            this.equiptmentButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.equiptmentButton.ForeColor = System.Drawing.Color.FromArgb(102, 153, 204);
             this.equiptmentButton.Location = new System.Drawing.Point(3, 239);
             this.equiptmentButton.Name = "equiptmentButton";
             this.equiptmentButton.Size = new System.Drawing.Size(187, 40);
@@ -430,11 +430,11 @@ namespace CharacterManager
             // 
             // spellsButton
             // 
-            this.spellsButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
-            this.spellsButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.spellsButton.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
+            this.spellsButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.spellsButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.spellsButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.spellsButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(153)))), ((int)(((byte)(204)))));
+            this.spellsButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.spellsButton.ForeColor = System.Drawing.Color.FromArgb(102, 153, 204);
             this.spellsButton.Location = new System.Drawing.Point(3, 287);
             this.spellsButton.Name = "spellsButton";
             this.spellsButton.Size = new System.Drawing.Size(187, 40);
@@ -446,11 +446,11 @@ namespace CharacterManager
             // 
             // aboutButton
             // 
-            this.aboutButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
-            this.aboutButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.aboutButton.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
+            this.aboutButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.aboutButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.aboutButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.aboutButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(153)))), ((int)(((byte)(204)))));
+            this.aboutButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.aboutButton.ForeColor = System.Drawing.Color.FromArgb(102, 153, 204);
             this.aboutButton.Location = new System.Drawing.Point(3, 484);
             this.aboutButton.Name = "aboutButton";
             this.aboutButton.Size = new System.Drawing.Size(187, 40);
@@ -463,7 +463,7 @@ namespace CharacterManager
             // characterButtonImage
             // 
             this.characterButtonImage.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.characterButtonImage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.characterButtonImage.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.characterButtonImage.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.characterButtonImage.Enabled = false;
             this.characterButtonImage.Image = ((System.Drawing.Image)(resources.GetObject("characterButtonImage.Image")));
@@ -480,7 +480,7 @@ namespace CharacterManager
             // equiptmentButtonImage
             // 
             this.equiptmentButtonImage.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.equiptmentButtonImage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.equiptmentButtonImage.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.equiptmentButtonImage.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.equiptmentButtonImage.Enabled = false;
             this.equiptmentButtonImage.Image = ((System.Drawing.Image)(resources.GetObject("equiptmentButtonImage.Image")));
@@ -497,7 +497,7 @@ namespace CharacterManager
             // aboutButtonImage
             // 
             this.aboutButtonImage.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.aboutButtonImage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.aboutButtonImage.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.aboutButtonImage.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.aboutButtonImage.Enabled = false;
             this.aboutButtonImage.Location = new System.Drawing.Point(33, 489);
@@ -512,7 +512,7 @@ namespace CharacterManager
             // logoBox
             // 
             this.logoBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.logoBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.logoBox.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.logoBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.logoBox.Enabled = false;
             this.logoBox.Image = ((System.Drawing.Image)(resources.GetObject("logoBox.Image")));
@@ -525,8 +525,8 @@ namespace CharacterManager
             // 
             // characterMenuActive
             // 
-            this.characterMenuActive.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
-            this.characterMenuActive.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.characterMenuActive.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
+            this.characterMenuActive.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.characterMenuActive.Location = new System.Drawing.Point(0, 173);
             this.characterMenuActive.Name = "characterMenuActive";
             this.characterMenuActive.Size = new System.Drawing.Size(10, 60);
@@ -535,8 +535,8 @@ namespace CharacterManager
             // 
             // equiptmentMenuActive
             // 
-            this.equiptmentMenuActive.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
-            this.equiptmentMenuActive.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.equiptmentMenuActive.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
+            this.equiptmentMenuActive.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.equiptmentMenuActive.Location = new System.Drawing.Point(0, 239);
             this.equiptmentMenuActive.Name = "equiptmentMenuActive";
             this.equiptmentMenuActive.Size = new System.Drawing.Size(10, 42);
@@ -545,8 +545,8 @@ namespace CharacterManager
             // 
             // spellsMenuActive
             // 
-            this.spellsMenuActive.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
-            this.spellsMenuActive.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.spellsMenuActive.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
+            this.spellsMenuActive.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.spellsMenuActive.Location = new System.Drawing.Point(0, 287);
             this.spellsMenuActive.Name = "spellsMenuActive";
             this.spellsMenuActive.Size = new System.Drawing.Size(10, 42);
@@ -555,8 +555,8 @@ namespace CharacterManager
             // 
             // aboutMenuActive
             // 
-            this.aboutMenuActive.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
-            this.aboutMenuActive.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.aboutMenuActive.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
+            this.aboutMenuActive.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.aboutMenuActive.Location = new System.Drawing.Point(0, 484);
             this.aboutMenuActive.Name = "aboutMenuActive";
             this.aboutMenuActive.Size = new System.Drawing.Size(10, 42);
@@ -565,7 +565,7 @@ namespace CharacterManager
             // 
             // Banner
             // 
-            this.Banner.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
+            this.Banner.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
             this.Banner.ForeColor = System.Drawing.Color.Orange;
             this.Banner.Location = new System.Drawing.Point(190, 0);
             this.Banner.Name = "Banner";
@@ -730,10 +730,10 @@ namespace CharacterManager
             // characterBackButton
             // 
             this.characterBackButton.BackColor = System.Drawing.Color.SlateGray;
-            this.characterBackButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.characterBackButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.characterBackButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.characterBackButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.characterBackButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.characterBackButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.characterBackButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.characterBackButton.Location = new System.Drawing.Point(658, 567);
             this.characterBackButton.Name = "characterBackButton";
             this.characterBackButton.Size = new System.Drawing.Size(97, 37);
@@ -745,10 +745,10 @@ namespace CharacterManager
             // button1
             // 
             this.button1.BackColor = System.Drawing.Color.SlateGray;
-            this.button1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.button1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.button1.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.button1.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.button1.Location = new System.Drawing.Point(773, 567);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(97, 37);
@@ -760,10 +760,10 @@ namespace CharacterManager
             // characterEditButton
             // 
             this.characterEditButton.BackColor = System.Drawing.Color.SlateGray;
-            this.characterEditButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.characterEditButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.characterEditButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.characterEditButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.characterEditButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.characterEditButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.characterEditButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.characterEditButton.Location = new System.Drawing.Point(773, 567);
             this.characterEditButton.Name = "characterEditButton";
             this.characterEditButton.Size = new System.Drawing.Size(97, 37);
@@ -790,10 +790,10 @@ namespace CharacterManager
             // healthAddButton
             // 
             this.healthAddButton.BackColor = System.Drawing.Color.SlateGray;
-            this.healthAddButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.healthAddButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.healthAddButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.healthAddButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.healthAddButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.healthAddButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.healthAddButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.healthAddButton.Location = new System.Drawing.Point(193, 69);
             this.healthAddButton.Name = "healthAddButton";
             this.healthAddButton.Size = new System.Drawing.Size(46, 33);
@@ -806,10 +806,10 @@ namespace CharacterManager
             // healthSubtractButton
             // 
             this.healthSubtractButton.BackColor = System.Drawing.Color.SlateGray;
-            this.healthSubtractButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.healthSubtractButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.healthSubtractButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.healthSubtractButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.healthSubtractButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.healthSubtractButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.healthSubtractButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.healthSubtractButton.Location = new System.Drawing.Point(58, 67);
             this.healthSubtractButton.Name = "healthSubtractButton";
             this.healthSubtractButton.Size = new System.Drawing.Size(46, 33);
@@ -822,8 +822,8 @@ namespace CharacterManager
             // currentHealthLabel
             // 
             this.currentHealthLabel.BackColor = System.Drawing.Color.SlateGray;
-            this.currentHealthLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 27.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.currentHealthLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.currentHealthLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 27.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.currentHealthLabel.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.currentHealthLabel.Location = new System.Drawing.Point(108, 46);
             this.currentHealthLabel.Margin = new System.Windows.Forms.Padding(0);
             this.currentHealthLabel.Name = "currentHealthLabel";
@@ -834,10 +834,10 @@ namespace CharacterManager
             // healthChangeDoneButton
             // 
             this.healthChangeDoneButton.BackColor = System.Drawing.Color.SlateGray;
-            this.healthChangeDoneButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.healthChangeDoneButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.healthChangeDoneButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.healthChangeDoneButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.healthChangeDoneButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.healthChangeDoneButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.healthChangeDoneButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.healthChangeDoneButton.Location = new System.Drawing.Point(218, 126);
             this.healthChangeDoneButton.Name = "healthChangeDoneButton";
             this.healthChangeDoneButton.Size = new System.Drawing.Size(71, 33);
@@ -849,8 +849,8 @@ namespace CharacterManager
             // healthChangeLabel
             // 
             this.healthChangeLabel.BackColor = System.Drawing.Color.SlateGray;
-            this.healthChangeLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.healthChangeLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.healthChangeLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.healthChangeLabel.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.healthChangeLabel.Location = new System.Drawing.Point(7, 1);
             this.healthChangeLabel.Margin = new System.Windows.Forms.Padding(0);
             this.healthChangeLabel.Name = "healthChangeLabel";
@@ -861,10 +861,10 @@ namespace CharacterManager
             // 
             // alignmentTB
             // 
-            this.alignmentTB.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
+            this.alignmentTB.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
             this.alignmentTB.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.alignmentTB.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F);
-            this.alignmentTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.alignmentTB.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.alignmentTB.Location = new System.Drawing.Point(193, 70);
             this.alignmentTB.Name = "alignmentTB";
             this.alignmentTB.Size = new System.Drawing.Size(184, 33);
@@ -873,11 +873,11 @@ namespace CharacterManager
             // 
             // variantDDTB
             // 
-            this.variantDDTB.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
+            this.variantDDTB.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
             this.variantDDTB.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.variantDDTB.Cursor = System.Windows.Forms.Cursors.Default;
             this.variantDDTB.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F);
-            this.variantDDTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.variantDDTB.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.variantDDTB.Location = new System.Drawing.Point(466, 114);
             this.variantDDTB.Name = "variantDDTB";
             this.variantDDTB.ReadOnly = true;
@@ -888,11 +888,11 @@ namespace CharacterManager
             // 
             // levelDDTB
             // 
-            this.levelDDTB.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
+            this.levelDDTB.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
             this.levelDDTB.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.levelDDTB.Cursor = System.Windows.Forms.Cursors.Default;
             this.levelDDTB.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F);
-            this.levelDDTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.levelDDTB.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.levelDDTB.Location = new System.Drawing.Point(713, 70);
             this.levelDDTB.Name = "levelDDTB";
             this.levelDDTB.ReadOnly = true;
@@ -902,11 +902,11 @@ namespace CharacterManager
             // 
             // classDDTB
             // 
-            this.classDDTB.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
+            this.classDDTB.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
             this.classDDTB.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.classDDTB.Cursor = System.Windows.Forms.Cursors.Arrow;
             this.classDDTB.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F);
-            this.classDDTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.classDDTB.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.classDDTB.Location = new System.Drawing.Point(713, 23);
             this.classDDTB.Name = "classDDTB";
             this.classDDTB.ReadOnly = true;
@@ -916,11 +916,11 @@ namespace CharacterManager
             // 
             // raceDDTB
             // 
-            this.raceDDTB.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(168)))), ((int)(((byte)(189)))));
+            this.raceDDTB.BackColor = System.Drawing.Color.FromArgb(147, 168, 189);
             this.raceDDTB.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.raceDDTB.Cursor = System.Windows.Forms.Cursors.Default;
             this.raceDDTB.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F);
-            this.raceDDTB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.raceDDTB.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.raceDDTB.Location = new System.Drawing.Point(466, 25);
             this.raceDDTB.Name = "raceDDTB";
             this.raceDDTB.ReadOnly = true;
@@ -932,10 +932,10 @@ namespace CharacterManager
             // CNButton
             // 
             this.CNButton.BackColor = System.Drawing.Color.SlateGray;
-            this.CNButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.CNButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.CNButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.CNButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CNButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.CNButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.CNButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.CNButton.Location = new System.Drawing.Point(262, 208);
             this.CNButton.Name = "CNButton";
             this.CNButton.Size = new System.Drawing.Size(95, 72);
@@ -948,10 +948,10 @@ namespace CharacterManager
             // TNButton
             // 
             this.TNButton.BackColor = System.Drawing.Color.SlateGray;
-            this.TNButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.TNButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.TNButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.TNButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TNButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.TNButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.TNButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.TNButton.Location = new System.Drawing.Point(152, 208);
             this.TNButton.Name = "TNButton";
             this.TNButton.Size = new System.Drawing.Size(95, 72);
@@ -964,10 +964,10 @@ namespace CharacterManager
             // LNButton
             // 
             this.LNButton.BackColor = System.Drawing.Color.SlateGray;
-            this.LNButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.LNButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.LNButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.LNButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LNButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.LNButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.LNButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.LNButton.Location = new System.Drawing.Point(42, 208);
             this.LNButton.Name = "LNButton";
             this.LNButton.Size = new System.Drawing.Size(95, 72);
@@ -980,10 +980,10 @@ namespace CharacterManager
             // CGButton
             // 
             this.CGButton.BackColor = System.Drawing.Color.SlateGray;
-            this.CGButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.CGButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.CGButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.CGButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CGButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.CGButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.CGButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.CGButton.Location = new System.Drawing.Point(262, 121);
             this.CGButton.Name = "CGButton";
             this.CGButton.Size = new System.Drawing.Size(95, 72);
@@ -996,10 +996,10 @@ namespace CharacterManager
             // NGButton
             // 
             this.NGButton.BackColor = System.Drawing.Color.SlateGray;
-            this.NGButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.NGButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.NGButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.NGButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.NGButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.NGButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.NGButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.NGButton.Location = new System.Drawing.Point(152, 121);
             this.NGButton.Name = "NGButton";
             this.NGButton.Size = new System.Drawing.Size(95, 72);
@@ -1012,10 +1012,10 @@ namespace CharacterManager
             // LGButton
             // 
             this.LGButton.BackColor = System.Drawing.Color.SlateGray;
-            this.LGButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.LGButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.LGButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.LGButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LGButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.LGButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.LGButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.LGButton.Location = new System.Drawing.Point(42, 121);
             this.LGButton.Name = "LGButton";
             this.LGButton.Size = new System.Drawing.Size(95, 72);
@@ -1028,10 +1028,10 @@ namespace CharacterManager
             // CEButton
             // 
             this.CEButton.BackColor = System.Drawing.Color.SlateGray;
-            this.CEButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.CEButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.CEButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.CEButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CEButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.CEButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.CEButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.CEButton.Location = new System.Drawing.Point(262, 295);
             this.CEButton.Name = "CEButton";
             this.CEButton.Size = new System.Drawing.Size(95, 72);
@@ -1044,7 +1044,7 @@ namespace CharacterManager
             // NEButton
             // 
             this.NEButton.BackColor = System.Drawing.Color.SlateGray;
-            this.NEButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.NEButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.NEButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.InitializeSkillsAndSaves();
             this.InitializeScoresAndEquipment();

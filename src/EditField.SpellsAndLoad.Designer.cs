@@ -6,7 +6,7 @@ namespace CharacterManager
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EditField));
             this.frthSpellBack.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F);
-            this.frthSpellBack.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frthSpellBack.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frthSpellBack.Location = new System.Drawing.Point(30, 277);
             this.frthSpellBack.Multiline = true;
             this.frthSpellBack.Name = "frthSpellBack";
@@ -16,10 +16,10 @@ namespace CharacterManager
             // frthSpellButton
             // 
             this.frthSpellButton.BackColor = System.Drawing.Color.SlateGray;
-            this.frthSpellButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frthSpellButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frthSpellButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.frthSpellButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.frthSpellButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frthSpellButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.frthSpellButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frthSpellButton.Location = new System.Drawing.Point(183, 240);
             this.frthSpellButton.Name = "frthSpellButton";
             this.frthSpellButton.Size = new System.Drawing.Size(31, 31);
@@ -31,8 +31,8 @@ namespace CharacterManager
             // frthSpellLabel
             // 
             this.frthSpellLabel.BackColor = System.Drawing.Color.SlateGray;
-            this.frthSpellLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.frthSpellLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frthSpellLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.frthSpellLabel.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frthSpellLabel.Location = new System.Drawing.Point(24, 240);
             this.frthSpellLabel.Margin = new System.Windows.Forms.Padding(0);
             this.frthSpellLabel.Name = "frthSpellLabel";
@@ -46,7 +46,7 @@ namespace CharacterManager
             this.thrdSpellList.BackColor = System.Drawing.Color.SlateGray;
             this.thrdSpellList.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.thrdSpellList.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.thrdSpellList.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.thrdSpellList.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.thrdSpellList.FormattingEnabled = true;
             this.thrdSpellList.ItemHeight = 19;
             this.thrdSpellList.Location = new System.Drawing.Point(676, 45);
@@ -60,7 +60,7 @@ namespace CharacterManager
             this.thrdSpellBack.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.thrdSpellBack.Enabled = false;
             this.thrdSpellBack.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F);
-            this.thrdSpellBack.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.thrdSpellBack.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.thrdSpellBack.Location = new System.Drawing.Point(675, 44);
             this.thrdSpellBack.Multiline = true;
             this.thrdSpellBack.Name = "thrdSpellBack";
@@ -70,10 +70,10 @@ namespace CharacterManager
             // thrdSpellButton
             // 
             this.thrdSpellButton.BackColor = System.Drawing.Color.SlateGray;
-            this.thrdSpellButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.thrdSpellButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.thrdSpellButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.thrdSpellButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.thrdSpellButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.thrdSpellButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.thrdSpellButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.thrdSpellButton.Location = new System.Drawing.Point(828, 7);
             this.thrdSpellButton.Name = "thrdSpellButton";
             this.thrdSpellButton.Size = new System.Drawing.Size(31, 31);
@@ -85,8 +85,8 @@ namespace CharacterManager
             // thrdSpellLabel
             // 
             this.thrdSpellLabel.BackColor = System.Drawing.Color.SlateGray;
-            this.thrdSpellLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.thrdSpellLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.thrdSpellLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.thrdSpellLabel.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.thrdSpellLabel.Location = new System.Drawing.Point(672, 7);
             this.thrdSpellLabel.Margin = new System.Windows.Forms.Padding(0);
             this.thrdSpellLabel.Name = "thrdSpellLabel";
@@ -100,7 +100,7 @@ namespace CharacterManager
             this.scndSpellList.BackColor = System.Drawing.Color.SlateGray;
             this.scndSpellList.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.scndSpellList.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.scndSpellList.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.scndSpellList.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.scndSpellList.FormattingEnabled = true;
             this.scndSpellList.ItemHeight = 19;
             this.scndSpellList.Location = new System.Drawing.Point(461, 45);
@@ -115,7 +115,7 @@ namespace CharacterManager
             this.scndSpellBack.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.scndSpellBack.Enabled = false;
             this.scndSpellBack.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F);
-            this.scndSpellBack.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.scndSpellBack.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.scndSpellBack.Location = new System.Drawing.Point(460, 44);
             this.scndSpellBack.Multiline = true;
             this.scndSpellBack.Name = "scndSpellBack";
@@ -125,10 +125,10 @@ namespace CharacterManager
             // scndSpellAddButton
             // 
             this.scndSpellAddButton.BackColor = System.Drawing.Color.SlateGray;
-            this.scndSpellAddButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.scndSpellAddButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.scndSpellAddButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.scndSpellAddButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.scndSpellAddButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.scndSpellAddButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.scndSpellAddButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.scndSpellAddButton.Location = new System.Drawing.Point(614, 4);
             this.scndSpellAddButton.Name = "scndSpellAddButton";
             this.scndSpellAddButton.Size = new System.Drawing.Size(31, 31);
@@ -140,8 +140,8 @@ namespace CharacterManager
             // scndSpellLabel
             // 
             this.scndSpellLabel.BackColor = System.Drawing.Color.SlateGray;
-            this.scndSpellLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.scndSpellLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.scndSpellLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.scndSpellLabel.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.scndSpellLabel.Location = new System.Drawing.Point(455, 7);
             this.scndSpellLabel.Margin = new System.Windows.Forms.Padding(0);
             this.scndSpellLabel.Name = "scndSpellLabel";
@@ -155,7 +155,7 @@ namespace CharacterManager
             this.frstSpellList.BackColor = System.Drawing.Color.SlateGray;
             this.frstSpellList.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.frstSpellList.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.frstSpellList.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frstSpellList.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frstSpellList.FormattingEnabled = true;
             this.frstSpellList.ItemHeight = 19;
             this.frstSpellList.Location = new System.Drawing.Point(246, 45);
@@ -170,7 +170,7 @@ namespace CharacterManager
             this.frstSpellBack.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.frstSpellBack.Enabled = false;
             this.frstSpellBack.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F);
-            this.frstSpellBack.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frstSpellBack.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frstSpellBack.Location = new System.Drawing.Point(245, 44);
             this.frstSpellBack.Multiline = true;
             this.frstSpellBack.Name = "frstSpellBack";
@@ -180,10 +180,10 @@ namespace CharacterManager
             // frstSpellAddButton
             // 
             this.frstSpellAddButton.BackColor = System.Drawing.Color.SlateGray;
-            this.frstSpellAddButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frstSpellAddButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frstSpellAddButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.frstSpellAddButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.frstSpellAddButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frstSpellAddButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.frstSpellAddButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frstSpellAddButton.Location = new System.Drawing.Point(395, 7);
             this.frstSpellAddButton.Name = "frstSpellAddButton";
             this.frstSpellAddButton.Size = new System.Drawing.Size(31, 31);
@@ -195,8 +195,8 @@ namespace CharacterManager
             // frstSpellLabel
             // 
             this.frstSpellLabel.BackColor = System.Drawing.Color.SlateGray;
-            this.frstSpellLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.frstSpellLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frstSpellLabel.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.frstSpellLabel.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frstSpellLabel.Location = new System.Drawing.Point(240, 7);
             this.frstSpellLabel.Margin = new System.Windows.Forms.Padding(0);
             this.frstSpellLabel.Name = "frstSpellLabel";
@@ -210,7 +210,7 @@ namespace CharacterManager
             // spellsButtonImage
             // 
             this.spellsButtonImage.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.spellsButtonImage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.spellsButtonImage.BackColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.spellsButtonImage.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.spellsButtonImage.Enabled = false;
             this.spellsButtonImage.Image = (System.Drawing.Image)(resources.GetObject("spellsButtonImage.Image"));
@@ -236,10 +236,10 @@ namespace CharacterManager
             // loadButton
             // 
             this.loadButton.BackColor = System.Drawing.Color.SlateGray;
-            this.loadButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.loadButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.loadButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.loadButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.loadButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.loadButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.loadButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.loadButton.Location = new System.Drawing.Point(501, 141);
             this.loadButton.Name = "loadButton";
             this.loadButton.Size = new System.Drawing.Size(255, 332);
@@ -251,10 +251,10 @@ namespace CharacterManager
             // createButton
             // 
             this.createButton.BackColor = System.Drawing.Color.SlateGray;
-            this.createButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.createButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.createButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.createButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.createButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.createButton.Font = new System.Drawing.Font("Bahnschrift Condensed", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.createButton.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.createButton.Location = new System.Drawing.Point(124, 141);
             this.createButton.Name = "createButton";
             this.createButton.Size = new System.Drawing.Size(255, 332);
@@ -275,7 +275,7 @@ namespace CharacterManager
             this.filesList.BackColor = System.Drawing.Color.SlateGray;
             this.filesList.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.filesList.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.filesList.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.filesList.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.filesList.FormattingEnabled = true;
             this.filesList.ItemHeight = 19;
             this.filesList.Location = new System.Drawing.Point(246, 186);
@@ -287,7 +287,7 @@ namespace CharacterManager
             this.cantripsDesc.BackColor = System.Drawing.Color.SlateGray;
             this.cantripsDesc.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.cantripsDesc.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.cantripsDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.cantripsDesc.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.cantripsDesc.FormattingEnabled = true;
             this.cantripsDesc.ItemHeight = 19;
             this.cantripsDesc.Location = new System.Drawing.Point(9, 64);
@@ -299,7 +299,7 @@ namespace CharacterManager
             this.frstDesc.BackColor = System.Drawing.Color.SlateGray;
             this.frstDesc.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.frstDesc.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.frstDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frstDesc.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frstDesc.FormattingEnabled = true;
             this.frstDesc.ItemHeight = 19;
             this.frstDesc.Location = new System.Drawing.Point(207, 70);
@@ -311,7 +311,7 @@ namespace CharacterManager
             this.scndDesc.BackColor = System.Drawing.Color.SlateGray;
             this.scndDesc.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.scndDesc.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.scndDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.scndDesc.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.scndDesc.FormattingEnabled = true;
             this.scndDesc.ItemHeight = 19;
             this.scndDesc.Location = new System.Drawing.Point(422, 74);
@@ -323,7 +323,7 @@ namespace CharacterManager
             this.thrdDesc.BackColor = System.Drawing.Color.SlateGray;
             this.thrdDesc.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.thrdDesc.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.thrdDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.thrdDesc.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.thrdDesc.FormattingEnabled = true;
             this.thrdDesc.ItemHeight = 19;
             this.thrdDesc.Location = new System.Drawing.Point(610, 73);
@@ -335,7 +335,7 @@ namespace CharacterManager
             this.frthDesc.BackColor = System.Drawing.Color.SlateGray;
             this.frthDesc.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.frthDesc.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.frthDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.frthDesc.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.frthDesc.FormattingEnabled = true;
             this.frthDesc.ItemHeight = 19;
             this.frthDesc.Location = new System.Drawing.Point(3, 301);
@@ -347,7 +347,7 @@ namespace CharacterManager
             this.ffthDesc.BackColor = System.Drawing.Color.SlateGray;
             this.ffthDesc.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.ffthDesc.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.ffthDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.ffthDesc.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.ffthDesc.FormattingEnabled = true;
             this.ffthDesc.ItemHeight = 19;
             this.ffthDesc.Location = new System.Drawing.Point(224, 305);
@@ -359,7 +359,7 @@ namespace CharacterManager
             this.sxthDesc.BackColor = System.Drawing.Color.SlateGray;
             this.sxthDesc.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.sxthDesc.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.sxthDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.sxthDesc.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.sxthDesc.FormattingEnabled = true;
             this.sxthDesc.ItemHeight = 19;
             this.sxthDesc.Location = new System.Drawing.Point(432, 305);
@@ -371,7 +371,7 @@ namespace CharacterManager
             this.svnDesc.BackColor = System.Drawing.Color.SlateGray;
             this.svnDesc.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.svnDesc.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.svnDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.svnDesc.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.svnDesc.FormattingEnabled = true;
             this.svnDesc.ItemHeight = 19;
             this.svnDesc.Location = new System.Drawing.Point(645, 305);
@@ -383,7 +383,7 @@ namespace CharacterManager
             this.eghtDesc.BackColor = System.Drawing.Color.SlateGray;
             this.eghtDesc.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.eghtDesc.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.eghtDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.eghtDesc.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.eghtDesc.FormattingEnabled = true;
             this.eghtDesc.ItemHeight = 19;
             this.eghtDesc.Location = new System.Drawing.Point(202, 521);
@@ -395,7 +395,7 @@ namespace CharacterManager
             this.ninDesc.BackColor = System.Drawing.Color.SlateGray;
             this.ninDesc.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.ninDesc.Font = new System.Drawing.Font("Bahnschrift Condensed", 12F);
-            this.ninDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(225)))), ((int)(((byte)(50)))));
+            this.ninDesc.ForeColor = System.Drawing.Color.FromArgb(255, 225, 50);
             this.ninDesc.FormattingEnabled = true;
             this.ninDesc.ItemHeight = 19;
             this.ninDesc.Location = new System.Drawing.Point(346, 545);
