@@ -34,7 +34,7 @@ namespace CharacterManager
             {
                 // The modifier is stored in the dex field itself, not the raw score. Every dex
                 // skill and the dex save start from this value.
-                dexScore = Convert.ToInt32(scoreToModifier(dexTB.Text));
+                dexScore = scoreToModifier(dexTB.Text);
                 // Zero and positive values get a "+" prefix, negative ones already carry "-". For
                 // example, 0 shows "+0" and -1 shows "-1".
                 if (!(dexScore < 0))
@@ -70,7 +70,7 @@ namespace CharacterManager
             if (strTB.Text != "")
             {
                 // Same pattern as dex. Strength feeds athletics and the strength save.
-                strScore = Convert.ToInt32(scoreToModifier(strTB.Text));
+                strScore = scoreToModifier(strTB.Text);
                 if (!(strScore < 0))
                 {
                     strModTB.Text = "+" + strScore.ToString();
@@ -96,7 +96,7 @@ namespace CharacterManager
             if (conTB.Text != "")
             {
                 // Constitution feeds only its saving throw, since no skill uses it.
-                conScore = Convert.ToInt32(scoreToModifier(conTB.Text));
+                conScore = scoreToModifier(conTB.Text);
                 if (!(conScore < 0))
                 {
                     conModTB.Text = "+" + conScore.ToString();
@@ -120,7 +120,7 @@ namespace CharacterManager
             if (intTB.Text != "")
             {
                 // Intelligence feeds five skills plus its save.
-                intScore = Convert.ToInt32(scoreToModifier(intTB.Text));
+                intScore = scoreToModifier(intTB.Text);
                 if (!(intScore < 0))
                 {
                     intModTB.Text = "+" + intScore.ToString();
@@ -153,7 +153,7 @@ namespace CharacterManager
             if (wisTB.Text != "")
             {
                 // Wisdom feeds AH, insight, medicine, perception and survival plus its save.
-                wisScore = Convert.ToInt32(scoreToModifier(wisTB.Text));
+                wisScore = scoreToModifier(wisTB.Text);
                 if (!(wisScore < 0))
                 {
                     wisModTB.Text = "+" + wisScore.ToString();
@@ -186,7 +186,7 @@ namespace CharacterManager
             if (chaTB.Text != "")
             {
                 // Charisma feeds four skills plus its save.
-                chaScore = Convert.ToInt32(scoreToModifier(chaTB.Text));
+                chaScore = scoreToModifier(chaTB.Text);
                 if (!(chaScore < 0))
                 {
                     chaModTB.Text = "+" + chaScore.ToString();

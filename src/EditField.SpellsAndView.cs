@@ -700,13 +700,11 @@ namespace CharacterManager
         /// Turns an ability score into its modifier: subtract 10, then halve, rounding down.
         /// For example, 15 gives (15 - 10) / 2 = 2, 8 gives -1 and 9 gives -1 / 2 rounded down to
         /// -1. int.Parse throws FormatException on empty or non-numeric text and OverflowException
-        /// past the int range. The result is also kept in the field score.
+        /// past the int range.
         /// </summary>
         private int scoreToModifier(string scoretxt)
         {
-            score = int.Parse(scoretxt);
-            score = (int)Math.Floor((score - 10) / 2.0);
-            return score;
+            return (int)Math.Floor((int.Parse(scoretxt) - 10) / 2.0);
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace CharacterManager
         /// </summary>
         int mouseX = 0, mouseY = 0;
         //variables related to scores
-        int score = 0, acroScore = 0, sohScore = 0, athScore = 0, steScore = 0, hisScore = 0, arcScore = 0, natScore = 0, AHScore = 0, medScore = 0,
+        int acroScore = 0, sohScore = 0, athScore = 0, steScore = 0, hisScore = 0, arcScore = 0, natScore = 0, AHScore = 0, medScore = 0,
             surScore = 0, percScore = 0, perfScore = 0, intimidScore = 0, invScore = 0, relScore = 0, insScore = 0, persScore = 0, decScore = 0, dexSaveScore = 0,
             dexScore = 0, strScore = 0, intScore = 0, conScore = 0, wisScore = 0, chaScore = 0, strSaveScore = 0, conSaveScore = 0, intSaveScore = 0, wisSaveScore = 0, chaSaveScore = 0;
         //various counters
@@ -29,11 +29,6 @@ namespace CharacterManager
         /// CHARACTER_MANAGER_FOLDER points it elsewhere; under Mono give it as an absolute path.
         /// </summary>
         string saveFolder = Environment.GetEnvironmentVariable("CHARACTER_MANAGER_FOLDER") ?? @"C:\ProgramData\CharacterManager";
-        /// <summary>
-        /// Worked out once, when the form is constructed, from the save folder. The constructor
-        /// creates the folder when it is missing. Later changes to the disk do not update it.
-        /// </summary>
-        bool exists;
         bool mouseDown;
         /// <summary>
         /// Whether the spells part of the sheet is in use. It starts false, so a character has no
@@ -357,8 +352,7 @@ namespace CharacterManager
             InitializeComponent();
 
             filePath = saveFolder;
-            exists = System.IO.Directory.Exists(filePath);
-            if (!exists)
+            if (!System.IO.Directory.Exists(filePath))
             {
                 System.IO.Directory.CreateDirectory(saveFolder);
             }
